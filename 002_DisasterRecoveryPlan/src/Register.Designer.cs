@@ -1,0 +1,148 @@
+namespace Disaster_Recovery_Plan
+{
+    partial class Register
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Register));
+            this.lblFeedback = new System.Windows.Forms.Label();
+            this.txtRegPassword = new System.Windows.Forms.TextBox();
+            this.txtRegLastName = new System.Windows.Forms.TextBox();
+            this.txtRegFirstName = new System.Windows.Forms.TextBox();
+            this.txtRegEmail = new System.Windows.Forms.TextBox();
+            this.btnRegister = new System.Windows.Forms.Button();
+            this.ilstReg = new System.Windows.Forms.ImageList(this.components);
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.SuspendLayout();
+            // 
+            // lblFeedback
+            // 
+            this.lblFeedback.AutoSize = true;
+            this.lblFeedback.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            this.lblFeedback.ForeColor = System.Drawing.Color.GhostWhite;
+            this.lblFeedback.Location = new System.Drawing.Point(356, 469);
+            this.lblFeedback.Name = "lblFeedback";
+            this.lblFeedback.Size = new System.Drawing.Size(0, 13);
+            this.lblFeedback.TabIndex = 15;
+            // 
+            // txtRegPassword
+            // 
+            this.txtRegPassword.AccessibleDescription = "Enter your password";
+            this.txtRegPassword.AccessibleName = "Password";
+            this.txtRegPassword.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtRegPassword.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRegPassword.Location = new System.Drawing.Point(440, 432);
+            this.txtRegPassword.Name = "txtRegPassword";
+            this.txtRegPassword.PasswordChar = '*';
+            this.txtRegPassword.Size = new System.Drawing.Size(230, 15);
+            this.txtRegPassword.TabIndex = 13;
+            this.toolTip1.SetToolTip(this.txtRegPassword, "Enter your password");
+            this.txtRegPassword.UseSystemPasswordChar = true;
+            // 
+            // txtRegLastName
+            // 
+            this.txtRegLastName.AccessibleDescription = "Enter your last name";
+            this.txtRegLastName.AccessibleName = "Last name";
+            this.txtRegLastName.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtRegLastName.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRegLastName.Location = new System.Drawing.Point(440, 390);
+            this.txtRegLastName.Name = "txtRegLastName";
+            this.txtRegLastName.Size = new System.Drawing.Size(230, 15);
+            this.txtRegLastName.TabIndex = 12;
+            this.toolTip1.SetToolTip(this.txtRegLastName, "Enter your last name");
+            // 
+            // txtRegFirstName
+            // 
+            this.txtRegFirstName.AccessibleDescription = "Enter your first name";
+            this.txtRegFirstName.AccessibleName = "First name";
+            this.txtRegFirstName.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtRegFirstName.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRegFirstName.Location = new System.Drawing.Point(440, 348);
+            this.txtRegFirstName.Name = "txtRegFirstName";
+            this.txtRegFirstName.Size = new System.Drawing.Size(230, 15);
+            this.txtRegFirstName.TabIndex = 11;
+            this.toolTip1.SetToolTip(this.txtRegFirstName, "Enter your first name");
+            // 
+            // txtRegEmail
+            // 
+            this.txtRegEmail.AccessibleDescription = "Enter your email";
+            this.txtRegEmail.AccessibleName = "Email";
+            this.txtRegEmail.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtRegEmail.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRegEmail.Location = new System.Drawing.Point(440, 306);
+            this.txtRegEmail.Name = "txtRegEmail";
+            this.txtRegEmail.Size = new System.Drawing.Size(230, 15);
+            this.txtRegEmail.TabIndex = 10;
+            this.toolTip1.SetToolTip(this.txtRegEmail, "Enter your email");
+            // 
+            // btnRegister
+            // 
+            this.btnRegister.AccessibleDescription = "Click to register";
+            this.btnRegister.AccessibleName = "Register";
+            this.btnRegister.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnRegister.ImageIndex = 0;
+            this.btnRegister.ImageList = this.ilstReg;
+            this.btnRegister.Location = new System.Drawing.Point(564, 458);
+            this.btnRegister.Margin = new System.Windows.Forms.Padding(0);
+            this.btnRegister.Name = "btnRegister";
+            this.btnRegister.Size = new System.Drawing.Size(114, 28);
+            this.btnRegister.TabIndex = 14;
+            this.toolTip1.SetToolTip(this.btnRegister, "Click to register");
+            this.btnRegister.UseVisualStyleBackColor = true;
+            this.btnRegister.Click += new System.EventHandler(this.btnRegister_Click);
+            this.btnRegister.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnRegister_MouseDown);
+            this.btnRegister.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnRegister_MouseUp);
+            // 
+            // ilstReg
+            // 
+            this.ilstReg.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ilstReg.ImageStream")));
+            this.ilstReg.TransparentColor = System.Drawing.Color.Transparent;
+            this.ilstReg.Images.SetKeyName(0, "up_register.jpg");
+            this.ilstReg.Images.SetKeyName(1, "down_register.jpg");
+            // 
+            // Register
+            // 
+            this.AcceptButton = this.btnRegister;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackgroundImage = null;
+            this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.ClientSize = new System.Drawing.Size(1016, 702);
+            this.Controls.Add(this.lblFeedback);
+            this.Controls.Add(this.txtRegPassword);
+            this.Controls.Add(this.btnRegister);
+            this.Controls.Add(this.txtRegLastName);
+            this.Controls.Add(this.txtRegEmail);
+            this.Controls.Add(this.txtRegFirstName);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.MaximumSize = new System.Drawing.Size(1022, 734);
+            this.MinimumSize = new System.Drawing.Size(1022, 734);
+            this.Name = "Register";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Disaster Recovery Plan Generator (IT Recovery) - Register";
+            this.TopMost = true;
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.TextBox txtRegPassword;
+        private System.Windows.Forms.TextBox txtRegLastName;
+        private System.Windows.Forms.TextBox txtRegFirstName;
+        private System.Windows.Forms.TextBox txtRegEmail;
+        private System.Windows.Forms.Button btnRegister;
+        private System.Windows.Forms.Label lblFeedback;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.ImageList ilstReg;
+    }
+}
