@@ -12,7 +12,7 @@ namespace Disaster_Recovery_Plan
         public AdditionalSugguested()
         {
             InitializeComponent();
-            pictureBox1.Image = System.Drawing.Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Media\DRP_GUI.jpg");
+            pictureBox1.Image = System.Drawing.Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Media", "DRP_GUI.jpg"));
             AdditionalSugguestedResize();
         }
         private void AdditionalSugguested_Load(object sender, EventArgs e)

@@ -26,7 +26,7 @@ namespace Disaster_Recovery_Plan
             // constructor, so the form is never created. Image.FromFile keeps the file locked for
             // as long as the image is alive. pictureBox1 sets no SizeMode, so the image is drawn
             // unscaled from the top-left corner and clipped to 690 × 56.
-            pictureBox1.Image = Image.FromFile(Application.StartupPath + @"\Media\DRP_GUI.jpg");
+            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Media", "DRP_GUI.jpg"));
 
             // Width and Height are the form's outer size, including border and caption, while wb1
             // and lbl1 are placed in client coordinates, so the margins are taken off the outer

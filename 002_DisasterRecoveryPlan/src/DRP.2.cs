@@ -7,7 +7,6 @@ using System.Xml.XPath;
 using System.Data;
 using System.Drawing;
 using Word = Microsoft.Office.Interop.Word;
-using FullControls;
 
 using Outlook = Microsoft.Office.Interop.Outlook;
 using System.Collections.Generic;

@@ -56,7 +56,7 @@ namespace Disaster_Recovery_Plan
             lbl26_1.Text = "The Department of Homeland Security sponsored the production of this material.";
             lbl99_1.Text = "The Department of Homeland Security sponsored the production of this material.";
             //set picture
-            pictureBox1.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\Media\\DRP_GUI.jpg");
+            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Media", "DRP_GUI.jpg"));
             // The file URL uses forward slashes and a trailing "Media/" so that both the browser
             // and the scripts can join file names onto it.
             imgpth = "file:///" + Path.Combine(Application.StartupPath, "Media/").Replace('\\', '/');

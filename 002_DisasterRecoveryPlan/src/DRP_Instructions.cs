@@ -16,7 +16,7 @@ namespace Disaster_Recovery_Plan
         {
             InitializeComponent();
 
-            pictureBox1.Image = Image.FromFile(Application.StartupPath + "\\Media\\DRP_GUI.jpg");
+            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Media", "DRP_GUI.jpg"));
            
             // The label and browser are sized from the form's size. The Resize handler covers only
             // later size changes, so they are sized once here.

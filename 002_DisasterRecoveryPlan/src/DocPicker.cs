@@ -43,7 +43,7 @@ namespace Disaster_Recovery_Plan
 			InitializeComponent();
 
 			// Set the Background image.
-			this.BackgroundImage = Image.FromFile(Application.StartupPath + @"\Media\DRP_Picker.jpg");
+			this.BackgroundImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Media", "DRP_Picker.jpg"));
 
 		}
 

@@ -23,7 +23,7 @@ namespace Disaster_Recovery_Plan
             // FileNotFoundException when the file is absent and OutOfMemoryException when it is
             // not a readable image format. Either exception leaves the constructor. The file stays
             // open for as long as the Image is alive.
-            pictureBox1.Image = Image.FromFile(Application.StartupPath + @"\Media\DRP_GUI.jpg");
+            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Media", "DRP_GUI.jpg"));
             
             // Sizes the controls to the form once before it is shown. The Resize handler is
             // attached after the designer has already set ClientSize, so it has not run yet, and

@@ -35,7 +35,7 @@ namespace Disaster_Recovery_Plan
             // one. The banner must sit in a Media folder next to the executable. If the file is
             // missing or is not a valid image, Image.FromFile throws and the constructor fails.
             // Image.FromFile also keeps the file open for as long as the image lives.
-            pictureBox1.Image = Image.FromFile(Application.StartupPath + @"\Media\DRP_GUI.jpg");
+            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Media", "DRP_GUI.jpg"));
             // InitializeComponent sets the form's sizes before it attaches the Resize handler, so
             // no Resize event has sized the controls yet. This call sizes them once before the
             // form is first shown.

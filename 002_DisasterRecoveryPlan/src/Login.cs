@@ -17,7 +17,7 @@ namespace Disaster_Recovery_Plan
         {
             InitializeComponent();
             lblFeedback.Text = "";
-            this.BackgroundImage = Image.FromFile(Application.StartupPath + "\\Media\\DRP_Login.jpg");
+            this.BackgroundImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Media", "DRP_Login.jpg"));
         }
 
         private void Login_Load(object sender, EventArgs e)

@@ -10,7 +10,7 @@ namespace Disaster_Recovery_Plan
         public PrePrint(DRP formDRP)
         {
             InitializeComponent();
-            pictureBox1.Image = Image.FromFile(Application.StartupPath + "\\Media\\DRP_GUI.jpg");
+            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Media", "DRP_GUI.jpg"));
             PrePrintResize();
             frmDRP = formDRP;
         }

@@ -12,7 +12,7 @@ namespace Disaster_Recovery_Plan
 
             // Set after InitializeComponent, which assigns null to BackgroundImage. Image.FromFile
             // throws if the file is missing under the startup folder.
-            this.BackgroundImage = Image.FromFile(Application.StartupPath + "\\Media\\DRP_Prepare.jpg");
+            this.BackgroundImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Media", "DRP_Prepare.jpg"));
         }
 
         private void btnInstruction_Click(object sender, EventArgs e)

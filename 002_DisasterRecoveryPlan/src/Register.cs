@@ -14,7 +14,7 @@ namespace Disaster_Recovery_Plan
         {
             InitializeComponent();
 
-            this.BackgroundImage = Image.FromFile(Application.StartupPath + @"\Media\DRP_Register.jpg");
+            this.BackgroundImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Media", "DRP_Register.jpg"));
             lblFeedback.Text = "";
 
             loadUsersXML();

@@ -203,7 +203,7 @@ namespace Disaster_Recovery_Plan
 
             // Image.FromFile throws if the file is absent from the Media folder under the startup
             // path, so the constructor fails and no window is created.
-            this.pictureBox1.Image = System.Drawing.Image.FromFile(Application.StartupPath + "\\Media\\DRP_GUI.jpg");
+            this.pictureBox1.Image = System.Drawing.Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Media", "DRP_GUI.jpg"));
             // Applied once here because Resize does not fire for the initial size, so the layout
             // would otherwise keep the designer positions until the first resize.
             ResourcesResize();

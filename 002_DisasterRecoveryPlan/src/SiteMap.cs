@@ -166,7 +166,7 @@ namespace Disaster_Recovery_Plan
 
             // Image.FromFile throws if this file is missing under the startup folder, and the
             // window is then never built.
-            pictureBox1.Image = Image.FromFile(Application.StartupPath + @"\Media\DRP_GUI.jpg");
+            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Media", "DRP_GUI.jpg"));
 
             // Lays out the controls once before the first Resize event. It only touches controls,
             // so it can run before frmDRP is set.

@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>
+    /// Drives the programs' own forms as a user would: each test runs in a fresh data folder, finds
+    /// controls by name, clicks them, and answers message boxes.
+    /// </summary>
+    public class Ui : IDisposable
+    {
+        public readonly string Dir;
+        public readonly List<string> Messages = new List<string>();
+        private readonly string oldDir;
+        private readonly Timer boxCloser = new Timer { Interval = 50 };
+
+        public Ui()
+        {
+            oldDir = Directory.GetCurrentDirectory();
+            Dir = Path.Combine(Path.GetTempPath(), "plan-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Dir);
+            Directory.SetCurrentDirectory(Dir);
+            Environment.SetEnvironmentVariable("OUTLOOK_MAIL_DIR", Path.Combine(Dir, "Mail"));
+            boxCloser.Tick += (s, e) => CloseMessageBoxes();
+            boxCloser.Start();
+        }
+
+        /// <summary>Closes every open message box, keeping its text in Messages.</summary>
+        private void CloseMessageBoxes()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f.GetType().Name != "MessageBoxForm") continue;
+                Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                f.DialogResult = DialogResult.OK;
+                f.Close();
+            }
+        }
+
+        public static T Open<T>() where T : Form
+        {
+            Application.DoEvents();
+            return Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+        }
+
+        public static T Get<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        public static void Type(Control root, string name, string text)
+        {
+            Get<Control>(root, name).Text = text;
+        }
+
+        public static void Click(Control root, string name)
+        {
+            Form f = root.FindForm() ?? (Form)root;
+            if (!f.Visible) f.Show();
+            Application.DoEvents();
+            Get<Button>(root, name).PerformClick();
+            Application.DoEvents();
+        }
+
+        public string Read(string file)
+        {
+            return File.ReadAllText(Path.Combine(Dir, file));
+        }
+
+        public void Dispose()
+        {
+            boxCloser.Stop();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+            Directory.SetCurrentDirectory(oldDir);
+        }
+    }
+}
