@@ -27,6 +27,7 @@ namespace Tests
             Directory.CreateDirectory(Dir);
             Directory.SetCurrentDirectory(Dir);
             Environment.SetEnvironmentVariable("OUTLOOK_MAIL_DIR", Path.Combine(Dir, "Mail"));
+            Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit");
             boxCloser.Tick += (s, e) => CloseMessageBoxes();
             boxCloser.Start();
         }
