@@ -16,6 +16,7 @@ namespace Tests
     public class Ui : IDisposable
     {
         public readonly string Dir;
+        public readonly string Desktop;
         public readonly List<string> Messages = new List<string>();
         private readonly string oldDir;
         private readonly Timer boxCloser = new Timer { Interval = 50 };
@@ -28,6 +29,9 @@ namespace Tests
             Directory.SetCurrentDirectory(Dir);
             Environment.SetEnvironmentVariable("OUTLOOK_MAIL_DIR", Path.Combine(Dir, "Mail"));
             Environment.SetEnvironmentVariable("MONO_BROWSER_ENGINE", "webkit");
+            Desktop = Path.Combine(Dir, "Desktop");
+            Directory.CreateDirectory(Desktop);
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", Desktop);
             boxCloser.Tick += (s, e) => CloseMessageBoxes();
             boxCloser.Start();
         }
@@ -69,6 +73,29 @@ namespace Tests
             Application.DoEvents();
         }
 
+        /// <summary>What a user's typing leaves in a grid row: each value in the next cell, then Tab.</summary>
+        public static void TypeRow(DataGridView grid, int row, params object[] values)
+        {
+            MethodInfo tab = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance);
+            grid.CurrentCell = grid[0, row];
+            foreach (object value in values)
+            {
+                grid.BeginEdit(true);
+                if (grid.EditingControl == null)
+                    grid.CurrentCell.Value = value;
+                else
+                    grid.EditingControl.Text = (string)value;
+                tab.Invoke(grid, new object[] { Keys.Tab });
+            }
+        }
+
+        /// <summary>A key pressed while the form has the focus.</summary>
+        public static void Key(Form form, Keys keys)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new KeyEventArgs(keys) });
+            Application.DoEvents();
+        }
+
         public string Read(string file)
         {
             return File.ReadAllText(Path.Combine(Dir, file));
@@ -77,6 +104,7 @@ namespace Tests
         public void Dispose()
         {
             boxCloser.Stop();
+            Application.DoEvents();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
             Directory.SetCurrentDirectory(oldDir);

@@ -207,8 +207,7 @@ namespace Disaster_Recovery_Plan
             SaveGrid(dgvb2_1, "DRP/PreviousTraining", "TrainingItem", "TrainingDate", "Training", "", "", "", "", "");
             // Completion follows the Complete button: hidden means complete.
             SetPageCompleted("4_0_1", !btnComplete.Visible);
-            // This is the only write to disk for this page, so the grid and the completion flag
-            // are saved together.
+            // The grid and the completion flag are written to disk together.
             this.DRPDoc.Save(xmlDataFile + ".xml");
         }
 

@@ -26,7 +26,7 @@ namespace Disaster_Recovery_Plan
             SaveWebbrowserBlueTextBox(wb99_1, "DRP/Scope", "Scope");
             SetPageCompleted("1_1_1", !btnComplete.Visible);
             // Writes the in-memory document to disk at xmlDataFile with ".xml" appended. Pages
-            // without this call change only the in-memory document.
+            // without this call are written by SaveCurrentPage.
             DRPDoc.Save(xmlDataFile + ".xml");
         }
 

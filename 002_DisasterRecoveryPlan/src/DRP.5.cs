@@ -63,8 +63,7 @@ namespace Disaster_Recovery_Plan
             SaveWebbrowserBlueTextBox(wb99_1, "DRP/CompanyName", "CompanyName");
             SaveWebbrowserBlueTextBox(wb99_1, "DRP/VenderFacilityLocation", "VenderFacilityLocation");
             SaveWebbrowserBlueTextBox(wb99_1, "DRP/VenderResponseTime", "VenderResponseTime");
-            // Unlike most Save methods, nothing here writes the XML file, so these values reach
-            // disk only when a later save writes DRPDoc.
+            // Nothing here writes the XML file; SaveCurrentPage writes DRPDoc after this returns.
             SetPageCompleted("2_3_1", !btnComplete.Visible);
         }
 

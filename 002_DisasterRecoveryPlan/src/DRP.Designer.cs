@@ -387,6 +387,7 @@ namespace Disaster_Recovery_Plan
         {
             string pname = Chapter.ToString() + "_" + Section.ToString() + "_" + Page.ToString();
             SavePage(pname);
+            DRPDoc.Save(xmlDataFile + ".xml");
         }
         /// <summary>
         /// Saves the current virtual page by its page name.
