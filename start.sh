@@ -1,12 +1,14 @@
 #!/usr/bin/env bash
 # Starts one of the two programs in the current folder, which holds its data files:
 #   start.sh drp   - Disaster Recovery Plan generator
+#   start.sh bcp   - Business Continuity Plan generator
 # It builds the suite when no build is there yet, and uses Xvfb when there is no display.
 set -u
 top=$(cd "$(dirname "$0")" && pwd)
 case "${1:-}" in
     drp) exe=$top/002_DisasterRecoveryPlan/bin/Debug/net48/DisasterRecoveryPlan.exe ;;
-    *) echo "usage: $0 drp" >&2; exit 2 ;;
+    bcp) exe=$top/001_BusinessContinuityPlan/bin/Debug/net48/BusinessContinuityPlan.exe ;;
+    *) echo "usage: $0 drp|bcp" >&2; exit 2 ;;
 esac
 [ -f "$exe" ] || dotnet build "$top/PlanningSuite.slnx" -nologo -v q || exit 1
 mkdir -p "$HOME/Desktop"

@@ -207,7 +207,7 @@ namespace Business_Continuity_Plan
             // The path is built from the executable's folder, not the working directory.
             // Image.FromFile throws if the file is missing, so the form cannot be created without
             // it, and it keeps the file locked while the image is in use.
-            pictureBox1.Image = Image.FromFile(Application.StartupPath + "\\BCPMedia\\BCP_GUI.jpg");
+            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BCPMedia", "BCP_GUI.jpg"));
             // The Resize handler is attached only after InitializeComponent has set ClientSize, so
             // that first size change never reaches it. This call applies the sizing rule once for
             // the starting size.

@@ -1,4 +1,5 @@
 using System;
+using Disaster_Recovery_Plan;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;

@@ -1,10 +1,10 @@
 using System.Collections.Generic;
+using Disaster_Recovery_Plan;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml;
 using System.Drawing.Imaging;
 using Word = Microsoft.Office.Interop.Word;
-using WordAPI;
 using Microsoft.Win32;
 using Outlook = Microsoft.Office.Interop.Outlook;
 using System.Net.Mail;

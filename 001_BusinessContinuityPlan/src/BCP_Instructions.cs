@@ -122,7 +122,7 @@ namespace Business_Continuity_Plan
             // comes from Application.StartupPath, not from the working directory. If the file is
             // absent, Image.FromFile throws and the form is never constructed. The file stays open
             // for as long as the image is in use.
-            pictureBox1.Image = System.Drawing.Image.FromFile(Application.StartupPath + "\\BCPMedia\\BCP_GUI.jpg");
+            pictureBox1.Image = System.Drawing.Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BCPMedia", "BCP_GUI.jpg"));
 
             // The label is re-centered across the form by widening it to the outer width less 6.
             // Example: a 958-pixel form gives a 952-pixel label, and MiddleCenter keeps the title

@@ -1,4 +1,5 @@
 using System;
+using Disaster_Recovery_Plan;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -197,7 +198,7 @@ namespace Business_Continuity_Plan
       lbl32_4.Text = "The Department of Homeland Security sponsored the production of this material.";
       lbl85_1.Text = "The Department of Homeland Security sponsored the production of this material.";
       lbl99_1.Text = "The Department of Homeland Security sponsored the production of this material.";
-      pictureBox1.Image = System.Drawing.Image.FromFile(Application.StartupPath + "\\BCPMedia\\BCP_GUI.jpg");
+      pictureBox1.Image = System.Drawing.Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BCPMedia", "BCP_GUI.jpg"));
       imgpth = "file:///" + Path.Combine(Application.StartupPath, "BCPMedia/").Replace('\\', '/');
       SetColorScheme();
       // Register this event in the Form Constructor

@@ -27,7 +27,7 @@ namespace Business_Continuity_Plan
             // the form is never created. The file stays open until the returned Image is disposed.
             // pictureBox1 keeps its default SizeMode, so the picture is drawn from the top-left at
             // its own size and is clipped to the designer's 690 x 56 box.
-            pictureBox1.Image = Image.FromFile(Application.StartupPath + "\\BCPMedia\\BCP_GUI.jpg");
+            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BCPMedia", "BCP_GUI.jpg"));
 
             // The Resize handler is subscribed in InitializeComponent only after ClientSize has
             // been set, so the designer's initial sizing never reaches it; these three lines apply

@@ -1,4 +1,5 @@
 using System;
+using Disaster_Recovery_Plan;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
@@ -31,7 +32,7 @@ namespace Business_Continuity_Plan
         public DocPicker()
         {
             InitializeComponent();
-            BackgroundImage = Image.FromFile(Application.StartupPath + @"\BCPMedia\BCP_Picker.jpg");
+            BackgroundImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BCPMedia", "BCP_Picker.jpg"));
         }
 
         private void LoadDocuments()

@@ -99,7 +99,7 @@ namespace Business_Continuity_Plan
             InitializeComponent();
 
             // Load the picture box
-            pictureBox1.Image = Image.FromFile(Application.StartupPath + "\\BCPMedia\\BCP_GUI.jpg");
+            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BCPMedia", "BCP_GUI.jpg"));
 
             // Same three formulas as Glossary_Resize_1; change both together. The handler is
             // attached only after ClientSize is set in InitializeComponent, so it never runs for

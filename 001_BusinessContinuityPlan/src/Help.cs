@@ -24,7 +24,7 @@ namespace Business_Continuity_Plan
             // BCPMedia\BCP_GUI.jpg must sit beside the executable. Image.FromFile throws
             // FileNotFoundException when the file is absent, which would stop the form from being
             // constructed. It also keeps the file open for as long as the Image is alive.
-            pictureBox1.Image = Image.FromFile(Application.StartupPath + @"\BCPMedia\BCP_GUI.jpg");
+            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BCPMedia", "BCP_GUI.jpg"));
 
             // Initial sizing has to be done here. InitializeComponent sets ClientSize before it
             // attaches Help_Resize, so no resize pass has run yet. These three lines must stay

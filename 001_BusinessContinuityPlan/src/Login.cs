@@ -1,4 +1,5 @@
 using System;
+using Disaster_Recovery_Plan;
 using System.ComponentModel;
 using System.Drawing;
 using System.Text;
@@ -31,7 +32,7 @@ namespace Business_Continuity_Plan
         {
             InitializeComponent();
             lblFeedback.Text = "";
-            this.BackgroundImage = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\BCPMedia\BCP_Login.jpg");
+            this.BackgroundImage = Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "BCPMedia", "BCP_Login.jpg"));
         }
 
 

@@ -21,7 +21,7 @@ namespace Business_Continuity_Plan
             // on the picture box, so the image is drawn at its own size from the top-left and
             // clipped to the 690 x 56 box. This line must follow InitializeComponent, which
             // creates pictureBox1.
-            pictureBox1.Image = Image.FromFile(Application.StartupPath + "\\BCPMedia\\BCP_GUI.jpg");
+            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BCPMedia", "BCP_GUI.jpg"));
             // InitializeComponent sets ClientSize to 942 x 616 before it attaches the Resize
             // handler, so that first size change never reaches ProjectSchedule_Resize. This call
             // fits the browser and the label to the starting form size; without it they keep their

@@ -1,4 +1,5 @@
 using System;
+using Disaster_Recovery_Plan;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
@@ -13,7 +14,7 @@ namespace Business_Continuity_Plan
             InitializeComponent();
             lblFeedback.Text = "";
             //Initialize ui background image...
-            this.BackgroundImage = Image.FromFile(Application.StartupPath + @"\BCPMedia\BCP_Register.jpg");
+            this.BackgroundImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BCPMedia", "BCP_Register.jpg"));
             //Make sure the user xml exists...
             loadUsersXML();
         }

@@ -19,7 +19,7 @@ namespace Business_Continuity_Plan
             // Loaded from a path relative to the executable, so the BCPMedia folder must sit
             // beside it. Image.FromFile throws if the file is missing, and it keeps the file
             // locked while the image lives.
-            this.pictureBox1.Image = System.Drawing.Image.FromFile(Application.StartupPath + @"\BCPMedia\BCP_GUI.jpg");
+            this.pictureBox1.Image = System.Drawing.Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BCPMedia", "BCP_GUI.jpg"));
             // Must follow InitializeComponent, because the controls it positions are created
             // there.
             this.ResourcesResize();

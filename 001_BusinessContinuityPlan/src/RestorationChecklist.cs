@@ -39,7 +39,7 @@ namespace Business_Continuity_Plan
             // The banner is read from the BCPMedia folder under the executable's directory.
             // Image.FromFile throws if the file is missing or unreadable, so the form cannot be
             // built without it. The file stays locked while the image is in use.
-            pictureBox1.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\BCPMedia\\BCP_GUI.jpg");
+            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "BCPMedia", "BCP_GUI.jpg"));
             // ClientSize is set in InitializeComponent before the Resize handler is attached, so
             // that size change never reaches the handler. This call applies the size offsets once
             // before the form is shown.

@@ -28,7 +28,7 @@ namespace Business_Continuity_Plan
             // the constructor before any sample is built, so the window cannot be created without
             // this file. The loaded image keeps the file open for as long as the image lives, so
             // the file cannot be replaced while this window exists.
-            BackgroundImage = Image.FromFile(Application.StartupPath + @"\BCPMedia\BCP_Login.jpg");
+            BackgroundImage = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BCPMedia", "BCP_Login.jpg"));
 
             string imgpth = @"file:///" + Path.Combine(Application.StartupPath, @"BCPMedia/").Replace('\\', '/');
 

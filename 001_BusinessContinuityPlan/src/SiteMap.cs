@@ -25,8 +25,7 @@ namespace Business_Continuity_Plan
 			InitializeComponent();
 			//Image
 			pictureBox1.Image =
-                Image.FromFile(Application.StartupPath +
-                    "\\BCPMedia\\BCP_GUI.jpg");
+                Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BCPMedia", "BCP_GUI.jpg"));
 			//Size
 			SiteMapResize();
 			//Var

@@ -6,6 +6,10 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Office.Interop.Word
 {
+    public interface ListParagraphs
+    {
+    }
+
     public enum WdOpenFormat
     {
         wdOpenFormatAuto = 0

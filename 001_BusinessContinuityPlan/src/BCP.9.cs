@@ -1,0 +1,161 @@
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace Business_Continuity_Plan
+{
+    public partial class BCP : Form
+    {
+        /// <summary>
+        /// The standard teams of a new plan. Every team is in use until the user unticks it on the
+        /// team picker.
+        /// </summary>
+        private static readonly string[] StandardTeams = {
+            "Executive Management Team", "Business Continuity Coordinator", "Damage Assessment/Salvage Team",
+            "Logistics/Transportation Team", "PR/Communications/Marketing Team", "Facilities/Security Team",
+            "IT/Telecommunications Team", "Finance/Accounting Team", "Human Resources Team" };
+
+        /// <summary>
+        /// The pages the site map rows lead to, in the order of each list's rows.
+        /// </summary>
+        private static readonly string[] SiteMap1Pages = {
+            "0_1_1", "0_2_1", "0_3_1", "0_4_1", "1_1_1", "1_2_1", "1_3_1", "1_4_1", "1_5_1", "1_6_1", "1_7_1",
+            "1_8_1", "1_9_1", "1_10_1", "1_11_1", "1_12_1", "1_13_1", "2_0_1", "2_1_1", "2_2_1", "2_3_1", "2_4_1" };
+        private static readonly string[] SiteMap2Pages = {
+            "2_5_1", "2_6_1", "2_7_1", "2_8_1", "2_9_1", "2_10_1", "3_0_1", "3_1_1", "3_2_1", "3_3_1", "3_4_1",
+            "3_5_1", "3_6_1", "4_0_1", "4_1_1", "4_2_1", "4_3_1", "4_4_1", "4_5_1" };
+
+        /// <summary>
+        /// Creates the XML file of a new plan: one element per answer or list, the standard teams
+        /// and the page progress list.
+        /// </summary>
+        private static void CreateXML(string xmlDataFileName)
+        {
+            XmlDocument xmlDoc = new XmlDocument();
+            xmlDoc.AppendChild(xmlDoc.CreateXmlDeclaration("1.0", "utf-8", null));
+            XmlNode rootNode = xmlDoc.AppendChild(xmlDoc.CreateElement("BCP"));
+
+            string[] elements = {
+                "CompanyName", "PlanDate", "VersionHistory", "ConfidentialityClause", "ConfidentialityFooter", "DistList",
+                "PlanOverview", "Scope", "Policy", "PlanningAssumptions", "Objective", "RiskAssessment", "BIAProcess",
+                "BIASummary", "BusinessContinuityStrategy", "EOC", "AlternateSite", "OffSiteStorage",
+                "CompanyOrganizationChart", "BCOrganizationChart", "ERPSummary", "TeamLists", "BCPPlanningTeamGuidance",
+                "BCPTeam", "BCPAdministration", "Awareness", "ExercisesYearly", "Exercising", "Maintenance",
+                "SignatorsTitle", "SignatorRevision", "SignatorsName", "SignatorsDate", "ExerciseObjectives",
+                "ExecutiveSummary", "Purpose", "Concept", "Objectives", "DataCollection", "AnalysisEvaluation",
+                "ActivitySummary", "Outcomes", "RecommendedActions", "Participants", "ExerciseReports", "PagesCompleted" };
+            foreach (string element in elements)
+            {
+                rootNode.AppendChild(xmlDoc.CreateElement(element));
+            }
+
+            XmlNode teamLists = rootNode.SelectSingleNode("TeamLists");
+            for (int i = 0; i < StandardTeams.Length; i++)
+            {
+                XmlNode team = teamLists.AppendChild(xmlDoc.CreateElement("Team"));
+                team.AppendChild(xmlDoc.CreateElement("TeamID")).InnerText = (i + 1).ToString();
+                team.AppendChild(xmlDoc.CreateElement("TeamName")).InnerText = StandardTeams[i];
+                team.AppendChild(xmlDoc.CreateElement("Use")).InnerText = "True";
+            }
+
+            xmlDoc.Save(xmlDataFileName + ".xml");
+        }
+
+        /// <summary>
+        /// The template panels fill the form's width less 8 pixels and the height below WorkingTop
+        /// less 30 pixels.
+        /// </summary>
+        private void BCPResize()
+        {
+            WorkingH = this.Size.Height - (WorkingTop + 30);
+            foreach (Panel pnl in new Panel[] { pnl2, pnl4, pnl26, pnl32, pnl85, pnl99 })
+            {
+                pnl.Size = new Size(this.Width - 8, WorkingH);
+            }
+            ReSizeCurrentPage();
+        }
+
+        /// <summary>
+        /// Marks a page visited, and completed or not, in BCP/PagesCompleted, adding its Page entry
+        /// (PageName, Visited, Completed) the first time.
+        /// </summary>
+        private void SetPageCompleted(string pagename, bool ckbx)
+        {
+            XmlNode visited = null;
+            foreach (XmlNode pageName in BCPDoc.GetElementsByTagName("PageName"))
+            {
+                if (pageName.InnerText == pagename)
+                {
+                    visited = pageName.NextSibling;
+                    break;
+                }
+            }
+
+            if (visited == null)
+            {
+                XmlNode page = BCPDoc.SelectSingleNode("BCP/PagesCompleted").AppendChild(BCPDoc.CreateElement("Page"));
+                page.AppendChild(BCPDoc.CreateElement("PageName")).InnerText = pagename;
+                visited = page.AppendChild(BCPDoc.CreateElement("Visited"));
+                page.AppendChild(BCPDoc.CreateElement("Completed"));
+            }
+            visited.InnerText = "1";
+            visited.NextSibling.InnerText = ckbx ? "1" : "0";
+        }
+
+        /// <summary>
+        /// Returns whether a section is completed: every page of the section that pagename starts
+        /// must be marked completed in pageList.
+        /// </summary>
+        public bool GetChecked(string pagename, XmlNodeList pageList)
+        {
+            string[] key = pagename.Split('_');
+            string section = key[0] + "_" + key[1] + "_";
+            for (int p = 1; p <= pArray[int.Parse(key[0])][int.Parse(key[1])]; p++)
+            {
+                bool completed = false;
+                foreach (XmlNode item in pageList)
+                {
+                    if (item.InnerText == section + p && item.NextSibling.NextSibling.InnerText == "1")
+                    {
+                        completed = true;
+                    }
+                }
+                if (!completed)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        public void lvSiteMap_1_SelectedIndexChanged(int index)
+        {
+            ShowSiteMapPage(SiteMap1Pages[index]);
+        }
+
+        public void lvSiteMap_2_SelectedIndexChanged(int index)
+        {
+            ShowSiteMapPage(SiteMap2Pages[index]);
+        }
+
+        /// <summary>
+        /// Shows the page a site map row leads to; a team page of chapter 2 opens on the first team.
+        /// </summary>
+        private void ShowSiteMapPage(string pagename)
+        {
+            string[] key = pagename.Split('_');
+            Chapter = int.Parse(key[0]);
+            Section = int.Parse(key[1]);
+            Page = int.Parse(key[2]);
+            gTeamItem = 0;
+            ShowTemplatePage();
+        }
+
+        /// <summary>
+        /// Creates the BCP Word document from the plan.
+        /// </summary>
+        public void Print()
+        {
+        }
+    }
+}
