@@ -21,61 +21,6 @@ namespace Tests
             return Ui.Get<Label>(drp, "lblBreadcrumb").Text;
         }
 
-        static IEnumerable<WebBrowser> Browsers(DRP drp)
-        {
-            return new[] { "wb99_1", "wb2_1", "wb2_2", "wb26_1", "wb26_2" }.Select(n => Ui.Get<WebBrowser>(drp, n)).Where(w => w.Parent.Visible);
-        }
-
-        static IEnumerable<DataGridView> Grids(DRP drp)
-        {
-            return new[] { "dgvb2_1", "dgv26_1", "dgv26_2" }.Select(n => Ui.Get<DataGridView>(drp, n)).Where(g => g.Parent.Visible);
-        }
-
-        static bool Entered(DataGridViewCell cell)
-        {
-            return ("" + cell.Value) != "" && !(cell.HasStyle && cell.Style.ForeColor == Color.Blue);
-        }
-
-        /// <summary>Every field and grid value on the page that is not a blue prompt.</summary>
-        static string Shown(DRP drp)
-        {
-            var shown = new StringBuilder();
-            foreach (WebBrowser wb in Browsers(drp))
-                foreach (HtmlElement e in wb.Document.All)
-                    if ((e.TagName == "INPUT" || e.TagName == "TEXTAREA") && !e.Style.Contains("blue"))
-                        shown.Append(e.Id + "=" + e.GetAttribute("value") + ";");
-            foreach (DataGridView g in Grids(drp))
-                foreach (DataGridViewRow row in g.Rows)
-                    shown.Append(string.Join("|", row.Cells.Cast<DataGridViewCell>().Where(Entered).Select(c => c.Value)) + ";");
-            return shown.ToString();
-        }
-
-        /// <summary>Types into every field, fills the empty cells of the listed rows, and adds two rows.</summary>
-        static void Fill(DRP drp)
-        {
-            foreach (WebBrowser wb in Browsers(drp))
-                foreach (HtmlElement e in wb.Document.All)
-                    if (e.TagName == "INPUT" || e.TagName == "TEXTAREA")
-                        DrpWizardTests.Enter(drp, wb.Name, e.Id, e.Id.StartsWith("CompanyName") ? "Acme & Sons" : e.Id + " <entry>");
-            foreach (DataGridView g in Grids(drp))
-            {
-                bool listed = g.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(Entered));
-                for (int r = 0; r < g.NewRowIndex; r++)
-                    for (int c = 0; c < g.ColumnCount; c++)
-                        if (!Entered(g[c, r]))
-                        {
-                            g.CurrentCell = g[c, r];
-                            g.BeginEdit(true);
-                            g.EditingControl.Text = g.Name + " " + c + "-" + r;
-                            g.EndEdit();
-                            g[c, r].Style.ForeColor = Color.Black;
-                        }
-                for (int k = 0; k < (listed ? 0 : 2); k++)
-                    Ui.TypeRow(g, g.NewRowIndex, g.Columns.Cast<DataGridViewColumn>().Select(col => col is DataGridViewComboBoxColumn
-                        ? ((System.Collections.IList)((DataGridViewComboBoxColumn)col).DataSource)[k] : (object)(col.Name + " " + k)).ToArray());
-            }
-        }
-
         [Fact]
         public void NavigationSavesThePageItLeavesAndCountsCompletedPages()
         {
@@ -120,8 +65,8 @@ namespace Tests
                 var entered = new List<KeyValuePair<string, string>>();
                 for (int i = 0; i < 29; i++)
                 {
-                    Fill(drp);
-                    entered.Add(new KeyValuePair<string, string>(Page(drp), Shown(drp)));
+                    Ui.Fill(drp);
+                    entered.Add(new KeyValuePair<string, string>(Page(drp), Ui.Shown(drp)));
                     Ui.Click(drp, "btnNext");
                 }
                 drp.Close();
@@ -130,7 +75,7 @@ namespace Tests
                 again.Show();
                 foreach (var page in entered)
                 {
-                    Assert.Equal(page, new KeyValuePair<string, string>(Page(again), Shown(again)));
+                    Assert.Equal(page, new KeyValuePair<string, string>(Page(again), Ui.Shown(again)));
                     Ui.Click(again, "btnNext");
                 }
                 Assert.Contains("Name 1|Phone 1", entered.Single(p => p.Key.StartsWith("Chapter 1 of 6, Section 7 ")).Value);

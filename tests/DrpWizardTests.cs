@@ -27,9 +27,7 @@ namespace Tests
         /// <summary>What a user's typing leaves in a field: its value, in black.</summary>
         internal static void Enter(Form drp, string browser, string id, string text)
         {
-            HtmlElement field = Field(drp, browser, id);
-            field.SetAttribute("value", text);
-            field.Style = field.Style.Replace("blue", "black");
+            Ui.Enter(Field(drp, browser, id), text);
         }
 
         [Fact]

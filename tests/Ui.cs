@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Text;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -94,6 +96,69 @@ namespace Tests
         {
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new KeyEventArgs(keys) });
             Application.DoEvents();
+        }
+
+        static IEnumerable<T> Visible<T>(Control root) where T : Control
+        {
+            foreach (Control c in root.Controls)
+            {
+                if (c is T && c.Parent.Visible)
+                    yield return (T)c;
+                foreach (T inner in Visible<T>(c))
+                    yield return inner;
+            }
+        }
+
+        static bool Entered(DataGridViewCell cell)
+        {
+            return ("" + cell.Value) != "" && !(cell.HasStyle && cell.Style.ForeColor == Color.Blue);
+        }
+
+        /// <summary>Every field and grid value on the page that is not a blue prompt.</summary>
+        public static string Shown(Form form)
+        {
+            var shown = new StringBuilder();
+            foreach (WebBrowser wb in Visible<WebBrowser>(form))
+                foreach (HtmlElement e in wb.Document.All)
+                    if ((e.TagName == "INPUT" || e.TagName == "TEXTAREA") && !e.Style.Contains("blue"))
+                        shown.Append(e.Id + "=" + e.GetAttribute("value") + ";");
+            foreach (DataGridView g in Visible<DataGridView>(form))
+                foreach (DataGridViewRow row in g.Rows)
+                    shown.Append(string.Join("|", row.Cells.Cast<DataGridViewCell>().Where(Entered).Select(c => c.Value)) + ";");
+            return shown.ToString();
+        }
+
+        /// <summary>Types into every field, fills the empty cells of the listed rows, and adds two rows.</summary>
+        public static void Fill(Form form)
+        {
+            foreach (WebBrowser wb in Visible<WebBrowser>(form))
+                foreach (HtmlElement e in wb.Document.All)
+                    if (e.TagName == "INPUT" || e.TagName == "TEXTAREA")
+                        Enter(wb.Document.GetElementById(e.Id), e.Id.StartsWith("CompanyName") ? "Acme & Sons" : e.Id + " <entry>");
+            foreach (DataGridView g in Visible<DataGridView>(form))
+            {
+                bool listed = g.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(Entered));
+                for (int r = 0; r < g.NewRowIndex; r++)
+                    for (int c = 0; c < g.ColumnCount; c++)
+                        if (!Entered(g[c, r]))
+                        {
+                            g.CurrentCell = g[c, r];
+                            g.BeginEdit(true);
+                            g.EditingControl.Text = g.Name + " " + c + "-" + r;
+                            g.EndEdit();
+                            g[c, r].Style.ForeColor = Color.Black;
+                        }
+                for (int k = 0; k < (listed ? 0 : 2); k++)
+                    TypeRow(g, g.NewRowIndex, g.Columns.Cast<DataGridViewColumn>().Select(col => col is DataGridViewComboBoxColumn
+                        ? ((System.Collections.IList)((DataGridViewComboBoxColumn)col).DataSource)[k] : (object)(col.Name + " " + k)).ToArray());
+            }
+        }
+
+        /// <summary>What a user's typing leaves in a field: its value, in black.</summary>
+        public static void Enter(HtmlElement field, string text)
+        {
+            field.SetAttribute("value", text);
+            field.Style = field.Style.Replace("blue", "black");
         }
 
         public string Read(string file)

@@ -29,8 +29,7 @@ namespace Business_Continuity_Plan
         {
             SaveWebbrowserBlueTextArea(wb99_1, "BCP/PlanOverview", "PlanOverview");
             // The page counts as complete only when the Complete button is hidden. This section
-            // updates the in-memory document only; it reaches disk on the next section save that
-            // calls BCPDoc.Save.
+            // updates the in-memory document only; SaveCurrentPage then writes it to disk.
             SetPageCompleted("1_1_1", !btnComplete.Visible);
         }
 

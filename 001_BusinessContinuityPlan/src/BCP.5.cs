@@ -30,8 +30,7 @@ namespace Business_Continuity_Plan
             SaveTeamList(dgvb2_1, "TaskList", "Task", "", "Number", "Task", "Assigned", "Frequency",
                 "Method", "LastCompleted", "", "");
 
-            // Only updates the in-memory document; the file on disk changes when a later save
-            // writes BCPDoc.
+            // Only updates the in-memory document; SaveCurrentPage then writes it to disk.
             SetPageCompleted("2_2_1", !btnComplete.Visible);
         }
 
@@ -66,8 +65,7 @@ namespace Business_Continuity_Plan
             SaveTeamList(dgvb2_1, "MissionCriticalEquipmentList", "Item", "", "Name", "Quantity", "Source",
                 "ItemNumber", "CostItem", "Total", "", "");
 
-            // Only updates the in-memory document; the file on disk changes when a later save
-            // writes BCPDoc.
+            // Only updates the in-memory document; SaveCurrentPage then writes it to disk.
             SetPageCompleted("2_5_1", !btnComplete.Visible);
         }
 
@@ -85,8 +83,7 @@ namespace Business_Continuity_Plan
             SaveTeamList(dgvb2_1, "SuppliesList", "Item", "", "Name", "Quantity", "Source",
                 "ItemNumber", "CostItem", "Total", "", "");
 
-            // Only updates the in-memory document; the file on disk changes when a later save
-            // writes BCPDoc.
+            // Only updates the in-memory document; SaveCurrentPage then writes it to disk.
             SetPageCompleted("2_7_1", !btnComplete.Visible);
         }
 
@@ -194,8 +191,7 @@ namespace Business_Continuity_Plan
             SaveTeamList(dgvb2_1, "VendorList", "Vendor", "", "Name", "PhoneNumber", "Email",
                 "MailingAddress", "Product", "", "", "");
 
-            // Only updates the in-memory document; the file on disk changes when a later save
-            // writes BCPDoc.
+            // Only updates the in-memory document; SaveCurrentPage then writes it to disk.
             SetPageCompleted("2_9_1", !btnComplete.Visible);
         }
 

@@ -554,6 +554,7 @@ namespace Business_Continuity_Plan
         private void SaveCurrentPage()
         {
             SavePage(Chapter.ToString() + "_" + Section.ToString() + "_" + Page.ToString());
+            BCPDoc.Save(xmlDataFile + ".xml");
         }
 
         private void SavePage(string page)

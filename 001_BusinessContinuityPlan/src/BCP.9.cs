@@ -1,6 +1,10 @@
+using System;
 using System.Drawing;
+using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml;
+using System.Xml.Xsl;
 
 namespace Business_Continuity_Plan
 {
@@ -152,10 +156,264 @@ namespace Business_Continuity_Plan
         }
 
         /// <summary>
-        /// Creates the BCP Word document from the plan.
+        /// The team sections show one page per team in use: chapter 2's lists and 3.1.
+        /// </summary>
+        private bool IsTeamPage()
+        {
+            return (Chapter == 2 && Section > 0) || (Chapter == 3 && Section == 1);
+        }
+
+        private void btnPrevious_Click(object sender, EventArgs e)
+        {
+            PreviousPage();
+        }
+
+        /// <summary>
+        /// Steps back one page: to the previous team of a team section, else as in pArray, crossing
+        /// into the previous section or chapter when needed. A team section entered from behind
+        /// opens on its last team.
+        /// </summary>
+        private void PreviousPage()
+        {
+            SaveCurrentPage();
+
+            if (IsTeamPage() && gTeamItem > 1)
+            {
+                --gTeamItem;
+                ShowTemplatePage();
+                return;
+            }
+
+            bool secZero = false;
+            if (Page > 1)
+            {
+                --Page;
+            }
+            else if (Section > 0 && pArray[Chapter][Section - 1] > 0)
+            {
+                --Section;
+                Page = pArray[Chapter][Section];
+            }
+            else
+            {
+                secZero = true;
+            }
+
+            if (secZero && Chapter > 0)
+            {
+                --Chapter;
+                Section = pArray[Chapter].Length - 1;
+                Page = pArray[Chapter][Section];
+            }
+            gTeamItem = -1;
+            ShowTemplatePage();
+        }
+
+        private void btnNext_Click(object sender, EventArgs e)
+        {
+            NextPage();
+        }
+
+        /// <summary>
+        /// Steps forward one page: to the next team of a team section, else as in pArray, moving to
+        /// the next section or chapter at a section's end. A team section opens on its first team.
+        /// </summary>
+        private void NextPage()
+        {
+            SaveCurrentPage();
+
+            if (IsTeamPage() && gTeamItem < gTeamIDs.Count)
+            {
+                ++gTeamItem;
+                ShowTemplatePage();
+                return;
+            }
+
+            if (Page < pArray[Chapter][Section])
+            {
+                ++Page;
+            }
+            else if (Section < pArray[Chapter].Length - 1)
+            {
+                ++Section;
+                Page = 1;
+            }
+            else if (Chapter < pArray.Length - 1)
+            {
+                ++Chapter;
+                Section = pArray[Chapter][0] == 0 ? 1 : 0;
+                Page = 1;
+            }
+            gTeamItem = 0;
+            ShowTemplatePage();
+        }
+
+        private void btnComplete_Click(object sender, EventArgs e)
+        {
+            btnComplete.Visible = false;
+            NextPage();
+        }
+
+        /// <summary>
+        /// Ctrl+E closes the plan, Ctrl+B and Page Up go back, Ctrl+N and Page Down go forward.
+        /// </summary>
+        private void BCP_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Control && e.KeyCode == Keys.E)
+            {
+                Close();
+            }
+            else if ((e.Control && e.KeyCode == Keys.B) || e.KeyCode == Keys.PageUp)
+            {
+                PreviousPage();
+            }
+            else if ((e.Control && e.KeyCode == Keys.N) || e.KeyCode == Keys.PageDown)
+            {
+                NextPage();
+            }
+        }
+
+        private void BCP_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            SaveCurrentPage();
+        }
+
+        private void BCP_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Application.Exit();
+        }
+
+        private void BCP_Resize(object sender, EventArgs e)
+        {
+            BCPResize();
+        }
+
+        private bool formOpen(string frmText)
+        {
+            foreach (Form frm in Application.OpenForms)
+            {
+                if (frm.Text == frmText)
+                {
+                    frm.Show();
+                    frm.BringToFront();
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        private void btnSitemap_Click(object sender, EventArgs e)
+        {
+            btnSitemap.ImageIndex = 0;
+            SaveCurrentPage();
+            if (!formOpen("Business Continuity Plan Generator - Site Map"))
+            {
+                new SiteMap(this).Show();
+            }
+        }
+
+        private void btnHelp_Click(object sender, EventArgs e)
+        {
+            btnHelp.ImageIndex = 0;
+            SaveCurrentPage();
+            if (!formOpen("Business Continuity Plan Generator - Help"))
+            {
+                new Help().Show();
+            }
+        }
+
+        private void btnResources_Click(object sender, EventArgs e)
+        {
+            btnResources.ImageIndex = 0;
+            SaveCurrentPage();
+            if (!formOpen("Business Continuity Plan Generator - Resources"))
+            {
+                new Resources(this).Show();
+            }
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            SaveCurrentPage();
+            if (!formOpen("Business Continuity Plan Generator - Optional Feedback Questionnaire"))
+            {
+                new PrePrint(this).Show();
+            }
+        }
+
+        // icon stuff: ImageIndex 1 is the pressed image, 0 the raised one
+        private void btnIcon_MouseDown(object sender, MouseEventArgs e)
+        {
+            ((Button)sender).ImageIndex = 1;
+        }
+
+        private void btnIcon_MouseUp(object sender, EventArgs e)
+        {
+            ((Button)sender).ImageIndex = 0;
+        }
+
+        /// <summary>
+        /// A page's sample button leads to about:chapter_section_page, which opens that sample in
+        /// its own window while the page stays in the browser.
+        /// </summary>
+        private void wb_Navigating(object sender, WebBrowserNavigatingEventArgs e)
+        {
+            if (e.Url.Scheme == "about" && Regex.IsMatch(e.Url.AbsolutePath, @"^\d+_\d+_\d+$"))
+            {
+                new Sample(e.Url.AbsolutePath).Show();
+                e.Cancel = true;
+            }
+        }
+
+        /// <summary>
+        /// "Paste Image" on the organization chart puts the clipboard's picture into it.
+        /// </summary>
+        private void miPasteOrgChart_Click(object sender, EventArgs e)
+        {
+            if (Clipboard.ContainsImage())
+            {
+                pbOrgChart.Image = Clipboard.GetImage();
+            }
+        }
+
+        /// <summary>
+        /// Creates the BCP Word document from the plan: the SSABCPTemplate stylesheet turns the plan
+        /// into temp.doc, which Word opens and saves as the plan's .doc.
         /// </summary>
         public void Print()
         {
+            SaveCurrentPage();
+
+            XslCompiledTransform template = new XslCompiledTransform();
+            template.Load(XmlReader.Create(new StringReader(Properties.Resources.SSABCPTemplate)));
+            FileStream fsDoc = new FileStream("temp.doc", FileMode.Create, FileAccess.Write);
+            string path = fsDoc.Name;
+            StreamWriter sw = new StreamWriter(fsDoc);
+            template.Transform(BCPDoc, null, sw);
+            sw.Close();
+
+            try
+            {
+                Microsoft.Office.Interop.Word.Application wordApp = new Microsoft.Office.Interop.Word.Application();
+                object fileName = path;
+                object readOnly = false, isVisible = true;
+                object format = Microsoft.Office.Interop.Word.WdOpenFormat.wdOpenFormatAuto;
+                object missingvalue = Type.Missing;
+                wordApp.Visible = true;
+                Microsoft.Office.Interop.Word.Document resultDoc = wordApp.Documents.Open(ref fileName, ref missingvalue,
+                    ref readOnly, ref missingvalue, ref missingvalue, ref missingvalue, ref missingvalue, ref missingvalue,
+                    ref missingvalue, ref format, ref missingvalue, ref isVisible, ref missingvalue, ref missingvalue,
+                    ref missingvalue, ref missingvalue);
+                object saveAsValue = xmlDataFile + ".doc";
+                resultDoc.TablesOfContents[1].UpdatePageNumbers();
+                resultDoc.SaveAs(ref saveAsValue, ref format, ref missingvalue, ref missingvalue, ref missingvalue,
+                    ref missingvalue, ref readOnly, ref missingvalue, ref missingvalue, ref missingvalue, ref missingvalue,
+                    ref missingvalue, ref missingvalue, ref missingvalue, ref missingvalue, ref missingvalue);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString() + " Error accessing Word document.");
+            }
         }
     }
 }

@@ -153,6 +153,9 @@ namespace Business_Continuity_Plan {
             this.btnBack.TabIndex = 4;
             this.toolTip1.SetToolTip(this.btnBack, "Back (Ctrl+B)");
             this.btnBack.UseVisualStyleBackColor = true;
+            this.btnBack.Click += new System.EventHandler(this.btnPrevious_Click);
+            this.btnBack.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnIcon_MouseDown);
+            this.btnBack.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnIcon_MouseUp);
             // 
             // ilstBack
             // 
@@ -173,6 +176,9 @@ namespace Business_Continuity_Plan {
             this.btnNext.TabIndex = 5;
             this.toolTip1.SetToolTip(this.btnNext, "Next (Ctrl+N)");
             this.btnNext.UseVisualStyleBackColor = true;
+            this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
+            this.btnNext.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnIcon_MouseDown);
+            this.btnNext.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnIcon_MouseUp);
             // 
             // ilstForward
             // 
@@ -193,6 +199,9 @@ namespace Business_Continuity_Plan {
             this.btnComplete.TabIndex = 6;
             this.toolTip1.SetToolTip(this.btnComplete, "Mark this page complete and go to the next page");
             this.btnComplete.UseVisualStyleBackColor = true;
+            this.btnComplete.Click += new System.EventHandler(this.btnComplete_Click);
+            this.btnComplete.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnIcon_MouseDown);
+            this.btnComplete.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnIcon_MouseUp);
             // 
             // ilstMark
             // 
@@ -213,6 +222,9 @@ namespace Business_Continuity_Plan {
             this.btnHelp.TabIndex = 7;
             this.toolTip1.SetToolTip(this.btnHelp, "Help");
             this.btnHelp.UseVisualStyleBackColor = true;
+            this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
+            this.btnHelp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnIcon_MouseDown);
+            this.btnHelp.MouseLeave += new System.EventHandler(this.btnIcon_MouseUp);
             // 
             // helpListButtons
             // 
@@ -233,6 +245,9 @@ namespace Business_Continuity_Plan {
             this.btnResources.TabIndex = 8;
             this.toolTip1.SetToolTip(this.btnResources, "Resources");
             this.btnResources.UseVisualStyleBackColor = true;
+            this.btnResources.Click += new System.EventHandler(this.btnResources_Click);
+            this.btnResources.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnIcon_MouseDown);
+            this.btnResources.MouseLeave += new System.EventHandler(this.btnIcon_MouseUp);
             // 
             // refImageList1
             // 
@@ -253,6 +268,9 @@ namespace Business_Continuity_Plan {
             this.btnSitemap.TabIndex = 9;
             this.toolTip1.SetToolTip(this.btnSitemap, "Site Map");
             this.btnSitemap.UseVisualStyleBackColor = true;
+            this.btnSitemap.Click += new System.EventHandler(this.btnSitemap_Click);
+            this.btnSitemap.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnIcon_MouseDown);
+            this.btnSitemap.MouseLeave += new System.EventHandler(this.btnIcon_MouseUp);
             // 
             // siteImageList1
             // 
@@ -272,6 +290,7 @@ namespace Business_Continuity_Plan {
             this.btnPrint.TabIndex = 10;
             this.toolTip1.SetToolTip(this.btnPrint, "Print");
             this.btnPrint.UseVisualStyleBackColor = true;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // pnl2
             // 
@@ -291,6 +310,7 @@ namespace Business_Continuity_Plan {
             this.wb2_1.MinimumSize = new System.Drawing.Size(20, 20);
             this.wb2_1.Name = "wb2_1";
             this.wb2_1.Size = new System.Drawing.Size(980, 100);
+            this.wb2_1.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.wb_Navigating);
             this.wb2_1.TabIndex = 0;
             // 
             // dgvb2_1
@@ -309,6 +329,7 @@ namespace Business_Continuity_Plan {
             this.wb2_2.MinimumSize = new System.Drawing.Size(20, 20);
             this.wb2_2.Name = "wb2_2";
             this.wb2_2.Size = new System.Drawing.Size(980, 100);
+            this.wb2_2.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.wb_Navigating);
             this.wb2_2.TabIndex = 2;
             // 
             // lbl2_1
@@ -340,6 +361,7 @@ namespace Business_Continuity_Plan {
             this.wb4_1.MinimumSize = new System.Drawing.Size(20, 20);
             this.wb4_1.Name = "wb4_1";
             this.wb4_1.Size = new System.Drawing.Size(980, 100);
+            this.wb4_1.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.wb_Navigating);
             this.wb4_1.TabIndex = 0;
             // 
             // dgvb4_1
@@ -388,6 +410,7 @@ namespace Business_Continuity_Plan {
             this.wb4_2.MinimumSize = new System.Drawing.Size(20, 20);
             this.wb4_2.Name = "wb4_2";
             this.wb4_2.Size = new System.Drawing.Size(980, 100);
+            this.wb4_2.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.wb_Navigating);
             this.wb4_2.TabIndex = 5;
             // 
             // lbl4_1
@@ -419,6 +442,7 @@ namespace Business_Continuity_Plan {
             this.wb26_1.MinimumSize = new System.Drawing.Size(20, 20);
             this.wb26_1.Name = "wb26_1";
             this.wb26_1.Size = new System.Drawing.Size(980, 100);
+            this.wb26_1.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.wb_Navigating);
             this.wb26_1.TabIndex = 0;
             // 
             // lbl26_2
@@ -463,6 +487,7 @@ namespace Business_Continuity_Plan {
             this.wb26_2.MinimumSize = new System.Drawing.Size(20, 20);
             this.wb26_2.Name = "wb26_2";
             this.wb26_2.Size = new System.Drawing.Size(980, 100);
+            this.wb26_2.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.wb_Navigating);
             this.wb26_2.TabIndex = 5;
             // 
             // lbl26_1
@@ -512,6 +537,7 @@ namespace Business_Continuity_Plan {
             this.wb32_1.MinimumSize = new System.Drawing.Size(20, 20);
             this.wb32_1.Name = "wb32_1";
             this.wb32_1.Size = new System.Drawing.Size(980, 100);
+            this.wb32_1.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.wb_Navigating);
             this.wb32_1.TabIndex = 2;
             // 
             // dgvb32_1
@@ -584,6 +610,7 @@ namespace Business_Continuity_Plan {
             this.wb85_1.MinimumSize = new System.Drawing.Size(20, 20);
             this.wb85_1.Name = "wb85_1";
             this.wb85_1.Size = new System.Drawing.Size(980, 100);
+            this.wb85_1.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.wb_Navigating);
             this.wb85_1.TabIndex = 0;
             // 
             // tb85_1
@@ -613,6 +640,7 @@ namespace Business_Continuity_Plan {
             this.wb85_2.MinimumSize = new System.Drawing.Size(20, 20);
             this.wb85_2.Name = "wb85_2";
             this.wb85_2.Size = new System.Drawing.Size(980, 100);
+            this.wb85_2.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.wb_Navigating);
             this.wb85_2.TabIndex = 3;
             // 
             // lbl85_1
@@ -638,6 +666,7 @@ namespace Business_Continuity_Plan {
             this.wb99_1.MinimumSize = new System.Drawing.Size(20, 20);
             this.wb99_1.Name = "wb99_1";
             this.wb99_1.Size = new System.Drawing.Size(980, 590);
+            this.wb99_1.Navigating += new System.Windows.Forms.WebBrowserNavigatingEventHandler(this.wb_Navigating);
             this.wb99_1.TabIndex = 0;
             // 
             // lbl99_1
@@ -657,6 +686,7 @@ namespace Business_Continuity_Plan {
             // 
             this.miPasteOrgChart.Name = "miPasteOrgChart";
             this.miPasteOrgChart.Text = "Paste Image";
+            this.miPasteOrgChart.Click += new System.EventHandler(this.miPasteOrgChart_Click);
             // 
             // BCP
             // 
@@ -685,6 +715,10 @@ namespace Business_Continuity_Plan {
             this.Name = "BCP";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Business Continuity Plan Generator";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BCP_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.BCP_FormClosed);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.BCP_KeyDown);
+            this.Resize += new System.EventHandler(this.BCP_Resize);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbOrgChart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvb2_1)).EndInit();

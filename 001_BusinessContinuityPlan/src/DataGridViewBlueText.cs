@@ -14,6 +14,16 @@ namespace Business_Continuity_Plan
             return base.ProcessDialogKey(keyData);
         }
 
+        /// <summary>
+        /// Mono raises this as soon as the current cell reaches the new-row line, not when the
+        /// user types there, and keeps that adding state when a page clears the columns; the next
+        /// page's rows then land out of place. The row the user types is still added when its edit
+        /// ends.
+        /// </summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+        }
+
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
             return base.ProcessDataGridViewKey(e);

@@ -28,6 +28,7 @@ namespace Business_Continuity_Plan
         private ImageList ilstSubmit;
         private Button btnForgot;
         private ImageList ilForgot;
+        private LinkLabel lnkBCP;
 
         public DocPicker()
         {
@@ -491,6 +492,7 @@ namespace Business_Continuity_Plan
             this.lblAvailFeedback = new System.Windows.Forms.Label();
             this.btnForgot = new System.Windows.Forms.Button();
             this.ilForgot = new System.Windows.Forms.ImageList(this.components);
+            this.lnkBCP = new System.Windows.Forms.LinkLabel();
             this.SuspendLayout();
 
             // 
@@ -642,6 +644,16 @@ namespace Business_Continuity_Plan
             this.ilForgot.Images.SetKeyName(0, "forgotpw_up.bmp");
             this.ilForgot.Images.SetKeyName(1, "forgotpw_dwn.bmp");
             // 
+            // lnkBCP
+            // 
+            this.lnkBCP.AutoSize = true;
+            this.lnkBCP.Location = new System.Drawing.Point(310, 600);
+            this.lnkBCP.Name = "lnkBCP";
+            this.lnkBCP.TabIndex = 13;
+            this.lnkBCP.TabStop = true;
+            this.lnkBCP.Text = "Business Continuity Plan Generator checklist";
+            this.lnkBCP.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkBCP_LinkClicked);
+            // 
             // DocPicker
             // 
             this.AcceptButton = this.btnOpen;
@@ -649,6 +661,7 @@ namespace Business_Continuity_Plan
             this.BackgroundImage = null;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.ClientSize = new System.Drawing.Size(1014, 700);
+            this.Controls.Add(this.lnkBCP);
             this.Controls.Add(this.btnForgot);
             this.Controls.Add(this.lblCreateFeedback);
             this.Controls.Add(this.lblAvailFeedback);

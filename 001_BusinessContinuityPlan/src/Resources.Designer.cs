@@ -91,6 +91,8 @@ namespace Business_Continuity_Plan
             this.btnBusinessTimetable.TabIndex = 85;
             this.btnBusinessTimetable.UseVisualStyleBackColor = true;
             this.btnBusinessTimetable.Click += new System.EventHandler(this.btnBusinessTimetable_Click);
+            this.btnBusinessTimetable.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnBusinessTimetable_MouseDown);
+            this.btnBusinessTimetable.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnBusinessTimetable_MouseUp);
             // 
             // btnBIAInstructions
             // 
@@ -104,6 +106,8 @@ namespace Business_Continuity_Plan
             this.btnBIAInstructions.TabIndex = 84;
             this.btnBIAInstructions.UseVisualStyleBackColor = true;
             this.btnBIAInstructions.Click += new System.EventHandler(this.btnBIAInstructions_Click);
+            this.btnBIAInstructions.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnBIAInstructions_MouseDown);
+            this.btnBIAInstructions.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnBIAInstructions_MouseUp);
             // 
             // btnSampleBCTMDLetter
             // 
@@ -114,6 +118,8 @@ namespace Business_Continuity_Plan
             this.btnSampleBCTMDLetter.TabIndex = 83;
             this.btnSampleBCTMDLetter.UseVisualStyleBackColor = true;
             this.btnSampleBCTMDLetter.Click += new System.EventHandler(this.btnSampleBCTMDLetter_Click);
+            this.btnSampleBCTMDLetter.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnSampleBCTMDLetter_MouseDown);
+            this.btnSampleBCTMDLetter.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnSampleBCTMDLetter_MouseUp);
             // 
             // btnBRestorationChecklist
             // 
@@ -124,6 +130,8 @@ namespace Business_Continuity_Plan
             this.btnBRestorationChecklist.TabIndex = 82;
             this.btnBRestorationChecklist.UseVisualStyleBackColor = true;
             this.btnBRestorationChecklist.Click += new System.EventHandler(this.btnBRestorationChecklist_Click);
+            this.btnBRestorationChecklist.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnBRestorationChecklist_MouseDown);
+            this.btnBRestorationChecklist.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnBRestorationChecklist_MouseUp);
             // 
             // btnBCPProjectSchedule
             // 
@@ -134,6 +142,8 @@ namespace Business_Continuity_Plan
             this.btnBCPProjectSchedule.TabIndex = 81;
             this.btnBCPProjectSchedule.UseVisualStyleBackColor = true;
             this.btnBCPProjectSchedule.Click += new System.EventHandler(this.btnBCPProjectSchedule_Click);
+            this.btnBCPProjectSchedule.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnBCPProjectSchedule_MouseDown);
+            this.btnBCPProjectSchedule.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnBCPProjectSchedule_MouseUp);
             // 
             // btnlNonoutlook
             // 
@@ -148,6 +158,8 @@ namespace Business_Continuity_Plan
             this.btnlNonoutlook.TabIndex = 80;
             this.btnlNonoutlook.UseVisualStyleBackColor = true;
             this.btnlNonoutlook.Click += new System.EventHandler(this.btnlNonoutlook_Click);
+            this.btnlNonoutlook.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnlNonoutlook_MouseDown);
+            this.btnlNonoutlook.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnlNonoutlook_MouseUp);
             // 
             // btnOutlook
             // 
@@ -164,6 +176,8 @@ namespace Business_Continuity_Plan
             this.btnOutlook.UseVisualStyleBackColor = true;
           
             this.btnOutlook.Click += new System.EventHandler(this.btnOutlook_Click);
+            this.btnOutlook.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnOutlook_MouseDown);
+            this.btnOutlook.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnOutlook_MouseUp);
             // 
             // btnAdditional
             // 
@@ -178,6 +192,8 @@ namespace Business_Continuity_Plan
             this.btnAdditional.TabIndex = 78;
             this.btnAdditional.UseVisualStyleBackColor = true;
             this.btnAdditional.Click += new System.EventHandler(this.btnAdditional_Click);
+            this.btnAdditional.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnAdditional_MouseDown);
+            this.btnAdditional.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnAdditional_MouseUp);
             // 
             // btnGlossary
             // 
@@ -193,6 +209,8 @@ namespace Business_Continuity_Plan
             this.btnGlossary.TabIndex = 77;
             this.btnGlossary.UseVisualStyleBackColor = true;
             this.btnGlossary.Click += new System.EventHandler(this.btnGlossary_Click);
+            this.btnGlossary.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnGlossary_MouseDown);
+            this.btnGlossary.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnGlossary_MouseUp);
             // 
             // Resources
             // 

@@ -1,0 +1,121 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+
+namespace Business_Continuity_Plan
+{
+    public partial class PrePrint : Form
+    {
+        BCP frmBCP;
+        public PrePrint(BCP formBCP)
+        {
+            InitializeComponent();
+            pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BCPMedia", "BCP_GUI.jpg"));
+            PrePrintResize();
+            frmBCP = formBCP;
+        }
+        private Boolean formOpen(String frmText)
+        {
+            FormCollection openForms = Application.OpenForms;
+            Boolean found = false;
+
+            foreach (Form form in openForms)
+            {
+
+                if (form.Text == frmText)
+                {
+                    found = true;
+                    form.Show();
+                    form.BringToFront();
+                    break;
+                }
+
+            }
+            return found;
+        }
+
+        private void PrePrint_Load(object sender, EventArgs e)
+        {
+            lblOptionalFeedback.Width = this.Width - 40;
+        }
+
+        private void PrePrint_Resize(object sender, EventArgs e)
+        {
+            PrePrintResize();
+        }
+
+        private void PrePrintResize()
+        {
+            pnlPreprint.Width = this.Width - 8;
+            pnlPreprint.Height = this.Height - 121;
+            lblOptionalFeedback.Width = this.Width - 6;
+            textBox1.Width = this.Width - 14;
+            textBox1.Left = (this.Width - textBox1.Width) / 2;
+            textBox2.Width = this.Width - 14;
+            textBox2.Left = (this.Width - textBox2.Width) / 2;
+            btnnonOutlook.Left = (this.Width - 550) / 2;
+            btnPass.Left = (this.Width - 550) / 2;
+            btnOutlook.Left = (this.Width - 550) / 2;
+        }
+
+        private void btnOutlook_Click(object sender, EventArgs e)
+        {
+            if (!formOpen("Business Continuity Plan Generator - Outlook Feedback"))
+            {
+                OutlookFB fbForm = new OutlookFB("Outlook", frmBCP, "PrePrint");
+                fbForm.Show();
+            }
+
+            this.Close();
+        }
+
+        private void btnnonOutlook_Click(object sender, EventArgs e)
+        {
+            if (!formOpen("Business Continuity Plan - Feedback Non-Outlook"))
+            {
+                OutlookFB fbForm = new OutlookFB("Non-Outlook", frmBCP, "PrePrint");
+                fbForm.Show();
+            }
+
+            this.Close();
+        }
+
+        private void btnPass_Click(object sender, EventArgs e)
+        {
+            frmBCP.Print();
+            this.Close();
+        }
+
+        private void btnOutlook_MouseDown(object sender, MouseEventArgs e)
+        {
+            btnOutlook.Image = Business_Continuity_Plan.Properties.Resources.dwn_feedback_users;
+        }
+
+        private void btnOutlook_MouseUp(object sender, MouseEventArgs e)
+        {
+            btnOutlook.Image = Business_Continuity_Plan.Properties.Resources.up_feedback_users;
+        }
+
+        private void btnnonOutlook_MouseDown(object sender, MouseEventArgs e)
+        {
+            btnnonOutlook.Image = Business_Continuity_Plan.Properties.Resources.dwn_feedback_nonusers;
+        }
+
+        private void btnnonOutlook_MouseUp(object sender, MouseEventArgs e)
+        {
+            btnnonOutlook.Image = Business_Continuity_Plan.Properties.Resources.up_feedback_nonusers;
+        }
+
+        private void btnPass_MouseDown(object sender, MouseEventArgs e)
+        {
+            btnPass.Image = Business_Continuity_Plan.Properties.Resources.down_skipfeedback;
+        }
+
+        private void btnPass_MouseUp(object sender, MouseEventArgs e)
+        {
+            btnPass.Image = Business_Continuity_Plan.Properties.Resources.up_skipfeedback;
+        }
+
+
+    }
+}
