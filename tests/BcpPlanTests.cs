@@ -59,6 +59,7 @@ namespace Tests
                 BCP bcp = BcpStartTests.CreatePlan("Continuity", "pw");
                 bcp.lvSiteMap_1_SelectedIndexChanged(17);
                 DataGridView teams = Ui.Get<DataGridView>(bcp, "dgvb2_1");
+                Assert.Equal(true, teams[0, 8].Value);
                 for (int r = 2; r < teams.NewRowIndex; r++)
                     teams[0, r].Value = false;
                 Ui.Click(bcp, "btnNext");

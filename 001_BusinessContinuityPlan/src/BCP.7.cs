@@ -229,7 +229,8 @@ namespace Business_Continuity_Plan
 
                 if (node != null)
                 {
-                    dgb[Column, Row].Value = node.InnerText;
+                    // A check box cell shows only a bool, so "True" is stored as true.
+                    dgb[Column, Row].Value = dgb[Column, Row] is DataGridViewCheckBoxCell ? (object)(node.InnerText.ToLower() == "true") : node.InnerText;
                 }
             }
             catch

@@ -141,32 +141,29 @@ namespace Mono.WebKit
         public void ScrollIntoView(bool alignWithTop) { }
 
         /// <summary>
-        /// Estimates the height in pixels that the content takes: 18 pixels a line of text at about
-        /// 7 pixels a character, fields and buttons a line each, a text area its rows, and half a
-        /// line between blocks. Scripts, styles and elements of classes the page hides are left out.
+        /// Estimates the height in pixels that the content takes: 18 pixels a line, the text at
+        /// about 7 pixels a character, a line for each block and each field or button, and a text
+        /// area's rows. Scripts, styles and elements of classes the page hides are left out.
         /// </summary>
         private int Height(HtmlNode top)
         {
-            int perLine = Math.Max(10, owner.Width / 7);
             HashSet<string> hidden = owner.HiddenClasses();
-            double lines = 0;
+            double chars = 0, lines = 0;
             foreach (HtmlNode n in top.DescendantsAndSelf())
             {
                 if (n.AncestorsAndSelf().Any(a => a.Name == "head" || a.Name == "script" || a.Name == "style"
                     || a.GetAttributeValue("class", "").Split(' ').Any(hidden.Contains)))
                     continue;
                 if (n.NodeType == HtmlNodeType.Text && n.ParentNode.Name != "textarea")
-                {
-                    int length = WebUtility.HtmlDecode(n.InnerText).Trim().Length;
-                    lines += (length + perLine - 1) / perLine;
-                }
+                    chars += WebUtility.HtmlDecode(n.InnerText).Trim().Length;
                 else if (n.Name == "textarea")
                     lines += n.GetAttributeValue("rows", 2);
-                else if (n.Name == "input" || n.Name == "button" || n.Name == "select" || n.Name == "img")
+                else if (n.Name == "input")
+                    chars += n.GetAttributeValue("size", 20);
+                else if (Regex.IsMatch(n.Name, "^(p|h[1-6]|div|br|li|tr|button|select|img)$"))
                     lines += 1;
-                else if (Regex.IsMatch(n.Name, "^(p|h[1-6]|div|br|li|tr|table|ul|ol)$"))
-                    lines += 0.5;
             }
+            lines += chars * 7 / Math.Max(70, owner.Width);
             return (int)(lines * 18) + 16;
         }
     }
