@@ -57,6 +57,15 @@ namespace Tests
             using (var ui = new Ui())
             {
                 BCP bcp = BcpStartTests.CreatePlan("Continuity", "pw");
+                // The keys reach the version grid that has the focus, with its current cell on the new-row line.
+                Ui.Click(bcp, "btnNext");
+                DataGridView versions = Ui.Get<DataGridView>(bcp, "dgvb2_1");
+                versions.Focus();
+                versions.CurrentCell = versions[0, versions.NewRowIndex];
+                Ui.Key(bcp, Keys.Control | Keys.N);
+                Ui.Key(bcp, Keys.Control | Keys.N);
+                Assert.Equal("Introduction, Section 4 of 4, Page 1 of 1", Page(bcp));
+
                 bcp.lvSiteMap_1_SelectedIndexChanged(17);
                 DataGridView teams = Ui.Get<DataGridView>(bcp, "dgvb2_1");
                 Assert.Equal(true, teams[0, 8].Value);

@@ -36,19 +36,22 @@ namespace Tests
                 Assert.Equal("Acme", plan.SelectSingleNode("DRP/CompanyName").InnerText);
                 Assert.Equal("1", plan.SelectSingleNode("DRP/PagesCompleted/Page[PageName='0_1_1']/Completed").InnerText);
 
+                // The keys reach the grid that has the focus, with its current cell on the new-row line.
+                var grid = Ui.Get<DataGridView>(drp, "dgvb2_1");
+                grid.Focus();
+                Ui.TypeRow(grid, 0, "1.0", "Ann Lee");
+                grid.CurrentCell = grid[0, 1];
                 Ui.Key(drp, Keys.PageDown);
                 Assert.StartsWith("Introduction, Section 3", Page(drp));
-                Ui.Key(drp, Keys.Control | Keys.B);
                 Ui.Key(drp, Keys.Control | Keys.N);
+                Ui.Key(drp, Keys.Control | Keys.B);
                 Ui.Key(drp, Keys.PageUp);
                 Assert.StartsWith("Introduction, Section 2", Page(drp));
                 Ui.Click(drp, "btnBack");
                 Assert.False(Ui.Get<Button>(drp, "btnBack").Enabled);
                 Assert.False(Ui.Get<Button>(drp, "btnComplete").Visible);
                 Ui.Click(drp, "btnNext");
-
-                var grid = Ui.Get<DataGridView>(drp, "dgvb2_1");
-                Ui.TypeRow(grid, 0, "1.0", "Ann Lee");
+                Assert.Equal("Ann Lee", grid[1, 0].Value);
                 Ui.Key(drp, Keys.Control | Keys.E);
                 plan.Load("Recovery.xml");
                 Assert.Equal("Ann Lee", plan.SelectSingleNode("DRP/VersionHistory/VersionItem/Author").InnerText);

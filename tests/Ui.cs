@@ -91,10 +91,12 @@ namespace Tests
             }
         }
 
-        /// <summary>A key pressed while the form has the focus.</summary>
+        /// <summary>A key pressed in the form: its message reaches the focused control first, as a user's key does.</summary>
         public static void Key(Form form, Keys keys)
         {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new KeyEventArgs(keys) });
+            Control focused = form.ActiveControl ?? form;
+            object[] message = { Message.Create(focused.Handle, 0x100, (IntPtr)(int)keys, IntPtr.Zero) };
+            typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(focused, message);
             Application.DoEvents();
         }
 

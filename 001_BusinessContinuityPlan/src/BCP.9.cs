@@ -259,16 +259,20 @@ namespace Business_Continuity_Plan
         /// </summary>
         private void BCP_KeyDown(object sender, KeyEventArgs e)
         {
+            // Handled keeps a grid that has the focus from also taking the key, which would
+            // start an edit in the page just left.
             if (e.Control && e.KeyCode == Keys.E)
             {
                 Close();
             }
             else if ((e.Control && e.KeyCode == Keys.B) || e.KeyCode == Keys.PageUp)
             {
+                e.Handled = true;
                 PreviousPage();
             }
             else if ((e.Control && e.KeyCode == Keys.N) || e.KeyCode == Keys.PageDown)
             {
+                e.Handled = true;
                 NextPage();
             }
         }

@@ -307,13 +307,17 @@ namespace Disaster_Recovery_Plan
 				Close();
                 return;
 			}
+            // Handled keeps a grid that has the focus from also taking the key, which would
+            // start an edit in the page just left.
             if (e.Control && e.KeyCode.ToString() == "B")
             {
+                e.Handled = true;
                 PreviousPage();
                 return;
             }
             if (e.Control && e.KeyCode.ToString() == "N")
             {
+                e.Handled = true;
                 NextPage();
                 return;
             }
@@ -321,11 +325,13 @@ namespace Disaster_Recovery_Plan
             // Key values 33 and 34 are Page Up and Page Down.
             if (e.KeyValue == 33)
             {
+                e.Handled = true;
                 PreviousPage();
                 return;
             }
             if (e.KeyValue == 34)
             {
+                e.Handled = true;
                 NextPage();
             }
 		}
