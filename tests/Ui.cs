@@ -91,13 +91,18 @@ namespace Tests
             }
         }
 
-        /// <summary>A key pressed in the form: its message reaches the focused control first, as a user's key does.</summary>
+        /// <summary>A key pressed in the form: its press and release reach the focused control first, as a user's key does.</summary>
         public static void Key(Form form, Keys keys)
         {
             Control focused = form.ActiveControl ?? form;
-            object[] message = { Message.Create(focused.Handle, 0x100, (IntPtr)(int)keys, IntPtr.Zero) };
-            typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(focused, message);
-            Application.DoEvents();
+            foreach (int press in new[] { 0x100, 0x101 })
+            {
+                if (focused.IsDisposed)
+                    break;
+                object[] message = { Message.Create(focused.Handle, press, (IntPtr)(int)keys, IntPtr.Zero) };
+                typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(focused, message);
+                Application.DoEvents();
+            }
         }
 
         static IEnumerable<T> Visible<T>(Control root) where T : Control
