@@ -52,9 +52,19 @@ namespace Tests
                 Assert.False(Ui.Get<Button>(drp, "btnComplete").Visible);
                 Ui.Click(drp, "btnNext");
                 Assert.Equal("Ann Lee", grid[1, 0].Value);
+
+                // A combo cell still open for editing is ended and saved when a key pages on.
+                drp.lvSiteMap_1_SelectedIndexChanged(12);
+                Ui.TypeRow(grid, 0, "Database", "SQL", "OrdersDB");
+                grid.CurrentCell = grid[0, 0];
+                grid.BeginEdit(true);
+                ((ComboBox)grid.EditingControl).SelectedItem = "Hardware";
+                Ui.Key(drp, Keys.Control | Keys.N);
+                Assert.StartsWith("Chapter 1 of 6, Section 9 ", Page(drp));
                 Ui.Key(drp, Keys.Control | Keys.E);
                 plan.Load("Recovery.xml");
                 Assert.Equal("Ann Lee", plan.SelectSingleNode("DRP/VersionHistory/VersionItem/Author").InnerText);
+                Assert.Equal("Hardware", plan.SelectSingleNode("DRP/SystemResources/Item/Category").InnerText);
                 Assert.True(drp.IsDisposed);
             }
         }

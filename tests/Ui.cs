@@ -94,11 +94,11 @@ namespace Tests
         /// <summary>A key pressed in the form: its press and release reach the focused control first, as a user's key does.</summary>
         public static void Key(Form form, Keys keys)
         {
-            Control focused = form.ActiveControl ?? form;
             foreach (int press in new[] { 0x100, 0x101 })
             {
-                if (focused.IsDisposed)
+                if (form.IsDisposed)
                     break;
+                Control focused = form.ActiveControl ?? form;
                 object[] message = { Message.Create(focused.Handle, press, (IntPtr)(int)keys, IntPtr.Zero) };
                 typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(focused, message);
                 Application.DoEvents();

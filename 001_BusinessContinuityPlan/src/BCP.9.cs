@@ -259,8 +259,8 @@ namespace Business_Continuity_Plan
         /// </summary>
         private void BCP_KeyDown(object sender, KeyEventArgs e)
         {
-            // Handled keeps a grid that has the focus from also taking the key, which would
-            // start an edit in the page just left.
+            // As with a click, the focus moves to the button first, so a grid ends its edit, and
+            // Handled keeps the grid from also taking the key into the page just left.
             if (e.Control && e.KeyCode == Keys.E)
             {
                 Close();
@@ -268,11 +268,13 @@ namespace Business_Continuity_Plan
             else if ((e.Control && e.KeyCode == Keys.B) || e.KeyCode == Keys.PageUp)
             {
                 e.Handled = true;
+                btnBack.Focus();
                 PreviousPage();
             }
             else if ((e.Control && e.KeyCode == Keys.N) || e.KeyCode == Keys.PageDown)
             {
                 e.Handled = true;
+                btnNext.Focus();
                 NextPage();
             }
         }

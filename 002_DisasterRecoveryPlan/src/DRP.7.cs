@@ -307,17 +307,19 @@ namespace Disaster_Recovery_Plan
 				Close();
                 return;
 			}
-            // Handled keeps a grid that has the focus from also taking the key, which would
-            // start an edit in the page just left.
+            // As with a click, the focus moves to the button first, so a grid ends its edit, and
+            // Handled keeps the grid from also taking the key into the page just left.
             if (e.Control && e.KeyCode.ToString() == "B")
             {
                 e.Handled = true;
+                btnBack.Focus();
                 PreviousPage();
                 return;
             }
             if (e.Control && e.KeyCode.ToString() == "N")
             {
                 e.Handled = true;
+                btnNext.Focus();
                 NextPage();
                 return;
             }
@@ -326,12 +328,14 @@ namespace Disaster_Recovery_Plan
             if (e.KeyValue == 33)
             {
                 e.Handled = true;
+                btnBack.Focus();
                 PreviousPage();
                 return;
             }
             if (e.KeyValue == 34)
             {
                 e.Handled = true;
+                btnNext.Focus();
                 NextPage();
             }
 		}
