@@ -6,7 +6,7 @@ namespace Business_Continuity_Plan
 {
     /// <summary>
     /// Shows the Appendix E: Sample BCTMD Letter resource in a browser under the header picture, like the other
-    /// appendix windows.
+    /// appendix windows. BusinessTimetable is the same window with its own title and heading.
     /// </summary>
     public class BCTMDLetter : Form
     {
@@ -14,10 +14,19 @@ namespace Business_Continuity_Plan
         private Label lbl1;
         private WebBrowser wb1;
         private PictureBox pictureBox1;
+        private string heading;
 
         public BCTMDLetter()
+            : this("Appendix E: Sample BCTMD Letter", "Appendix E – Sample BCTMD Letter", "Business_Continuity_Plan - BCTMD Letter")
+        {
+        }
+
+        protected BCTMDLetter(string title, string heading, string text)
         {
             InitializeComponent();
+            lbl1.Text = title;
+            this.heading = heading;
+            Text = text;
             pictureBox1.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "BCPMedia", "BCP_GUI.jpg"));
             BCTMDLetterResize();
         }
@@ -28,7 +37,7 @@ namespace Business_Continuity_Plan
             wb1.Refresh();
             HtmlDocument doc = wb1.Document.OpenNew(true);
             doc.Write(@"<html><head><title></title></head><body style=""font-family: Arial, sans-serif"">
-              <h1>Appendix E – Sample BCTMD Letter</h1>
+              <h1>" + heading + @"</h1>
               </body></html>");
             wb1.Refresh();
         }
@@ -70,7 +79,6 @@ namespace Business_Continuity_Plan
             this.lbl1.Name = "lbl1";
             this.lbl1.Size = new System.Drawing.Size(940, 23);
             this.lbl1.TabIndex = 0;
-            this.lbl1.Text = "Appendix E: Sample BCTMD Letter";
             this.lbl1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // wb1
@@ -102,7 +110,6 @@ namespace Business_Continuity_Plan
             this.Controls.Add(this.lbl1);
             this.Name = "BCTMDLetter";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Business_Continuity_Plan - BCTMD Letter";
             this.Load += new System.EventHandler(this.BCTMDLetter_Load);
             this.Resize += new System.EventHandler(this.BCTMDLetter_Resize);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();

@@ -24,15 +24,6 @@ namespace Disaster_Recovery_Plan
         {
         }
 
-        /// <summary>
-        /// Mono starts an edit on a key's release as well as on its press, Ctrl held or not, so
-        /// releasing Ctrl+N would open a cell of the page just left. Only the press is processed.
-        /// </summary>
-        protected override bool ProcessKeyEventArgs(ref Message m)
-        {
-            return m.Msg != 0x101 && base.ProcessKeyEventArgs(ref m);
-        }
-
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
             
