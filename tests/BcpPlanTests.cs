@@ -37,7 +37,7 @@ namespace Tests
                     entered.Add(new KeyValuePair<string, string>(Page(bcp), Ui.Shown(bcp)));
                     Ui.Click(bcp, "btnNext");
                 }
-                bcp.Close();
+                Ui.Key(bcp, Keys.Control | Keys.E);
 
                 BCP again = new BCP("Continuity", "pw");
                 again.Show();
@@ -113,8 +113,21 @@ namespace Tests
                 Assert.Equal("Chapter 1 of 4, Section 8 of 13, Page 1 of 1", Page(bcp));
 
                 DrpWizardTests.Enter(bcp, "wb99_1", "BusinessContinuityStrategy", "Relocate to the alternate site");
-                Ui.Key(bcp, Keys.Control | Keys.E);
+
+                // Closing the window, as its X does, ends and saves a cell still being typed in on the new-row line.
+                Ui.Click(bcp, "btnSitemap");
+                Ui.Get<ListView>(Ui.Open<SiteMap>(), "lvSiteMap_1").Items[3].Selected = true;
+                Application.DoEvents();
+                DataGridView list = Ui.Get<DataGridView>(bcp, "dgvb2_1");
+                list.Focus();
+                list.CurrentCell = list[1, list.NewRowIndex];
+                list.BeginEdit(true);
+                list.EditingControl.Text = "555-0100";
+                bcp.Close();
                 Assert.True(bcp.IsDisposed);
+                string saved = Plan().SelectSingleNode("BCP/DistList").InnerXml;
+                Assert.Contains("<DLName /><DLPhone>555-0100</DLPhone>", saved);
+                Assert.DoesNotContain("&lt;", saved);
                 Assert.Equal("Relocate to the alternate site", Plan().SelectSingleNode("BCP/BusinessContinuityStrategy").InnerText);
                 Assert.Equal("0", Plan().SelectSingleNode("BCP/PagesCompleted/Page[PageName='1_7_2']/Completed").InnerText);
             }

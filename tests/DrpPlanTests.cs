@@ -61,10 +61,17 @@ namespace Tests
                 ((ComboBox)grid.EditingControl).SelectedItem = "Hardware";
                 Ui.Key(drp, Keys.Control | Keys.N);
                 Assert.StartsWith("Chapter 1 of 6, Section 9 ", Page(drp));
-                Ui.Key(drp, Keys.Control | Keys.E);
+
+                // Closing the window, as its X does, ends and saves a cell still being typed in.
+                Ui.Key(drp, Keys.Control | Keys.B);
+                grid.CurrentCell = grid[2, 0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "OrdersDB2";
+                drp.Close();
                 plan.Load("Recovery.xml");
                 Assert.Equal("Ann Lee", plan.SelectSingleNode("DRP/VersionHistory/VersionItem/Author").InnerText);
                 Assert.Equal("Hardware", plan.SelectSingleNode("DRP/SystemResources/Item/Category").InnerText);
+                Assert.Equal("OrdersDB2", plan.SelectSingleNode("DRP/SystemResources/Item/ResourceName").InnerText);
                 Assert.True(drp.IsDisposed);
             }
         }
@@ -82,7 +89,7 @@ namespace Tests
                     entered.Add(new KeyValuePair<string, string>(Page(drp), Ui.Shown(drp)));
                     Ui.Click(drp, "btnNext");
                 }
-                drp.Close();
+                Ui.Key(drp, Keys.Control | Keys.E);
 
                 DRP again = new DRP("Recovery", "pw");
                 again.Show();

@@ -281,6 +281,9 @@ namespace Business_Continuity_Plan
 
         private void BCP_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // The focus leaves the page first, as on Windows, so a grid ends and keeps the edit
+            // of the cell still being typed in. The Site Map button is enabled on every page.
+            btnSitemap.Focus();
             SaveCurrentPage();
         }
 

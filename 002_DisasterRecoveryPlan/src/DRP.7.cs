@@ -345,6 +345,9 @@ namespace Disaster_Recovery_Plan
         /// </summary>
         private void DRP_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // The focus leaves the page first, as on Windows, so a grid ends and keeps the edit
+            // of the cell still being typed in. The Site Map button is enabled on every page.
+            btnSitemap.Focus();
             SaveCurrentPage();
         }
 
