@@ -141,7 +141,7 @@ namespace Tests
             foreach (WebBrowser wb in Visible<WebBrowser>(form))
                 foreach (HtmlElement e in wb.Document.All)
                     if (e.TagName == "INPUT" || e.TagName == "TEXTAREA")
-                        Enter(wb.Document.GetElementById(e.Id), e.Id.StartsWith("CompanyName") ? "Acme & Sons" : e.Id + " <entry>");
+                        Enter(wb.Document.GetElementById(e.Id), e.Id.StartsWith("CompanyName") ? "Acme & Sons" : e.Id + "'s <entry>");
             foreach (DataGridView g in Visible<DataGridView>(form))
             {
                 bool listed = g.Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(Entered));

@@ -271,7 +271,7 @@ namespace Business_Continuity_Plan
             {
                 if (cNode.InnerText != "")
                 {
-                    sb.Append("value='" + cNode.InnerText + "' style='color:black; background-color: LemonChiffon'");
+                    sb.Append("value='" + System.Net.WebUtility.HtmlEncode(cNode.InnerText) + "' style='color:black; background-color: LemonChiffon'");
                 }
                 else
                 {
@@ -354,7 +354,7 @@ namespace Business_Continuity_Plan
                 if (cNode.InnerText != "")
                 {
                     sb.Append("style='font-family: Arial, Verdana, Helvetica, sans-serif; font-size: " + fntsz + "; color: black; background-color: LemonChiffon'>");
-                    sb.Append(cNode.InnerText);
+                    sb.Append(System.Net.WebUtility.HtmlEncode(cNode.InnerText));
                 }
                 else
                 {
