@@ -72,11 +72,14 @@ namespace Business_Continuity_Plan
                 btnOpen.Enabled = false;
                 lblAvailFeedback.Text = "No plans available.  Create one.";
                 txtPlanName.Focus(); 
-                XmlNode declaration = docsXML.CreateNode(XmlNodeType.XmlDeclaration, null, null); 
-                docsXML.AppendChild(declaration); 
-                XmlNode rootNode = docsXML.CreateNode(XmlNodeType.Element, "Docs", null);
-                docsXML.AppendChild(rootNode);
-                docsXML.Save("Docs.xml");
+                if (!System.IO.File.Exists("Docs.xml"))
+                {
+                    XmlNode declaration = docsXML.CreateNode(XmlNodeType.XmlDeclaration, null, null); 
+                    docsXML.AppendChild(declaration); 
+                    XmlNode rootNode = docsXML.CreateNode(XmlNodeType.Element, "Docs", null);
+                    docsXML.AppendChild(rootNode);
+                    docsXML.Save("Docs.xml");
+                }
 
             }
         }
