@@ -31,6 +31,11 @@ namespace Business_Continuity_Plan
             }
             catch
             {
+                //Keep an existing file that could not be read...
+                if (System.IO.File.Exists("Users.xml"))
+                {
+                    return;
+                }
                 //Create User xml...
                 XmlNode docUserNode1 = docUser.CreateNode(XmlNodeType.XmlDeclaration, null, null);
                 docUser.AppendChild(docUserNode1);
