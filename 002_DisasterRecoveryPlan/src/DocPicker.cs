@@ -90,12 +90,15 @@ namespace Disaster_Recovery_Plan
 				txtPlanName.Focus();
 
 				//	create file structure
-				XmlNode DocElement=docsXML.CreateNode(XmlNodeType.XmlDeclaration, null, null);
-				docsXML.AppendChild(DocElement);
-				DocElement = docsXML.CreateNode(XmlNodeType.Element, "Docs",null);
-				docsXML.AppendChild(DocElement);
-				//	save file
-				docsXML.Save("Docs.xml");
+				if (!System.IO.File.Exists("Docs.xml"))
+				{
+					XmlNode DocElement=docsXML.CreateNode(XmlNodeType.XmlDeclaration, null, null);
+					docsXML.AppendChild(DocElement);
+					DocElement = docsXML.CreateNode(XmlNodeType.Element, "Docs",null);
+					docsXML.AppendChild(DocElement);
+					//	save file
+					docsXML.Save("Docs.xml");
+				}
 			}			
 			
 		}
