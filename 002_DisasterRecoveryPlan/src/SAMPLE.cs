@@ -61,7 +61,7 @@ namespace Disaster_Recovery_Plan
             // OpenNew(true) starts a fresh document in the control and replaces the blank page's
             // history entry instead of adding another. Everything the switch builds is written
             // into this one document through the single Write call below.
-            HtmlDocument htmldoc = wb1.Document.OpenNew(true);
+            HtmlDocument htmldoc = wb1.Document != null ? wb1.Document.OpenNew(true) : null;
             // Every size and caption assignment sits inside this block. If the control has no
             // document, nothing is rendered and the form keeps its designer size and caption.
             if (htmldoc != null)
