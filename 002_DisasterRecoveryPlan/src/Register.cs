@@ -32,6 +32,11 @@ namespace Disaster_Recovery_Plan
             }
             catch
             {
+                // keep an existing file that could not be read
+                if (System.IO.File.Exists(@"Users.xml"))
+                {
+                    return;
+                }
                 var newNode = xmlDoc.CreateNode(XmlNodeType.XmlDeclaration, null, null);
                 xmlDoc.AppendChild(newNode);
                 var usersNode = xmlDoc.CreateNode(XmlNodeType.Element, "Users", null);
