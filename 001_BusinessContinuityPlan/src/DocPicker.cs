@@ -216,8 +216,7 @@ namespace Business_Continuity_Plan
             if (txtPassword.Text.Length > 0 && txtPlanName.Text.Length > 0)
             {
                 //get system date
-                DateTime sysDatetime = new DateTime();
-                sysDatetime = DateTime.Today;
+                DateTime sysDatetime = DateTime.Today;
 
                 //create the doc node and child nodes in docs.xml
                 XmlDocument docsXML = new XmlDocument();

@@ -145,7 +145,7 @@ namespace Disaster_Recovery_Plan
                                     // If NextTests is missing from the data file, an empty element
                                     // is created under the document root. This gives the reader
                                     // below a node to read, and Save3_0_1 a node to find.
-                                    root = (XmlNode)DRPDoc.SelectSingleNode("DRP/NextTests");
+                                    root = DRPDoc.SelectSingleNode("DRP/NextTests");
                                     if (root == null)
                                     {
                                         XmlNode node = DRPDoc.CreateElement("NextTests");
@@ -164,9 +164,9 @@ namespace Disaster_Recovery_Plan
                                         // from an earlier visit remains.
                                         dgv26_1.Columns.Clear();
 
-                                        AddColumnToGrid((DataGridView)dgv26_1, "NextTextNumber", "Test Number", "Insert test number here");
-                                        AddColumnToGrid((DataGridView)dgv26_1, "NextTestDate", "Test Date", "Insert test date here (mm/dd/yyyy)");
-                                        AddColumnToGrid((DataGridView)dgv26_1, "System", "System to be Tested", "Insert the name of the system to be tested here");
+                                        AddColumnToGrid(dgv26_1, "NextTextNumber", "Test Number", "Insert test number here");
+                                        AddColumnToGrid(dgv26_1, "NextTestDate", "Test Date", "Insert test date here (mm/dd/yyyy)");
+                                        AddColumnToGrid(dgv26_1, "System", "System to be Tested", "Insert the name of the system to be tested here");
 
                                         dgv26_1.Columns[0].Width = 150;
                                         dgv26_1.Columns[1].Width = 150;
@@ -227,7 +227,7 @@ namespace Disaster_Recovery_Plan
 
                                     // Same create-if-missing step as for NextTests, so the reader
                                     // always has a node.
-                                    root = (XmlNode)DRPDoc.SelectSingleNode("DRP/PreviousTests");
+                                    root = DRPDoc.SelectSingleNode("DRP/PreviousTests");
                                     if (root == null)
                                     {
                                         XmlNode node = DRPDoc.CreateElement("PreviousTests");
@@ -243,9 +243,9 @@ namespace Disaster_Recovery_Plan
                                         // header differs.
                                         dgv26_2.Columns.Clear();
 
-                                        AddColumnToGrid((DataGridView)dgv26_2, "NextTextNumber", "Test Number", "Insert test number here");
-                                        AddColumnToGrid((DataGridView)dgv26_2, "NextTestDate", "Test Date", "Insert test date here (mm/dd/yyyy)");
-                                        AddColumnToGrid((DataGridView)dgv26_2, "System", "System Tested", "Insert the name of the system tested here");
+                                        AddColumnToGrid(dgv26_2, "NextTextNumber", "Test Number", "Insert test number here");
+                                        AddColumnToGrid(dgv26_2, "NextTestDate", "Test Date", "Insert test date here (mm/dd/yyyy)");
+                                        AddColumnToGrid(dgv26_2, "System", "System Tested", "Insert the name of the system tested here");
 
                                         dgv26_2.Columns[0].Width = 150;
                                         dgv26_2.Columns[1].Width = 150;

@@ -93,7 +93,7 @@ namespace Disaster_Recovery_Plan
 
                                     // If PreviousTraining is missing, an empty element is created
                                     // under the root so that reading and saving both find it.
-                                    root = (XmlNode)DRPDoc.SelectSingleNode("DRP/PreviousTraining");
+                                    root = DRPDoc.SelectSingleNode("DRP/PreviousTraining");
                                     if (root == null)
                                     {
                                         XmlNode node = DRPDoc.CreateElement("PreviousTraining");
@@ -110,8 +110,8 @@ namespace Disaster_Recovery_Plan
                                         // are cleared and rebuilt for two training columns.
                                         dgvb2_1.Columns.Clear();
 
-                                        AddColumnToGrid((DataGridView)dgvb2_1, "TrainingDate", "Date", "Insert the training date here (mm/dd/yyyy)");
-                                        AddColumnToGrid((DataGridView)dgvb2_1, "Training", "Training", "Insert the name of the training session, class or course here");
+                                        AddColumnToGrid(dgvb2_1, "TrainingDate", "Date", "Insert the training date here (mm/dd/yyyy)");
+                                        AddColumnToGrid(dgvb2_1, "Training", "Training", "Insert the name of the training session, class or course here");
 
                                         dgvb2_1.Columns[0].Width = 150;
                                         dgvb2_1.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
