@@ -6,8 +6,8 @@
 set -u
 top=$(cd "$(dirname "$0")" && pwd)
 case "${1:-}" in
-    drp) exe=$top/002_DisasterRecoveryPlan/bin/Debug/net48/DisasterRecoveryPlan.exe ;;
-    bcp) exe=$top/001_BusinessContinuityPlan/bin/Debug/net48/BusinessContinuityPlan.exe ;;
+    drp) exe=$top/Disaster_Recovery_Plan/bin/Debug/net48/DisasterRecoveryPlan.exe ;;
+    bcp) exe=$top/Business_Continuity_Plan/bin/Debug/net48/BusinessContinuityPlan.exe ;;
     *) echo "usage: $0 drp|bcp" >&2; exit 2 ;;
 esac
 [ -f "$exe" ] || dotnet build "$top/PlanningSuite.slnx" -nologo -v q || exit 1
