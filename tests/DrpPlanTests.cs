@@ -123,6 +123,8 @@ namespace Tests
                 Ui.Get<ListView>(Ui.Open<SiteMap>(), "lvSiteMap_2").Items[2].Selected = true;
                 Application.DoEvents();
                 Assert.Equal("Chapter 5 of 6, Section 0 of 1, Page 1 of 3", Page(drp));
+                drp.Width += 100;
+                Assert.Equal(drp.Width - 42, Ui.Get<WebBrowser>(drp, "wb99_1").Width);
             }
         }
 

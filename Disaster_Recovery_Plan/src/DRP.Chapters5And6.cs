@@ -523,7 +523,6 @@ namespace Disaster_Recovery_Plan
                 case "2_4_3":
                 case "2_4_4":
                 case "4_0_1":
-                case "5_0_1":
                 case "5_0_2":
                     {
                         // The guidance browser is sized to its rendered body height plus 4 pixels,
@@ -681,6 +680,7 @@ namespace Disaster_Recovery_Plan
                 case "4_1_1":
                 case "4_3_1":
                 case "4_4_1":
+                case "5_0_1":
                 case "1_0_1":
                 case "6_0_1":
                 case "7_0_1":
