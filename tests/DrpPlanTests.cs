@@ -292,7 +292,11 @@ namespace Tests
                 XmlNode history = plan.SelectSingleNode("DRP/RevisionHistory");
                 foreach (string summary in new[] { "First <draft>", "R&D review" })
                     history.InnerXml += "<HistoryItem><Date>01/02/2027</Date><Summary>" + System.Net.WebUtility.HtmlEncode(summary) + "</Summary></HistoryItem>";
+                plan.SelectSingleNode("DRP/DisruptionImpact").InnerXml = "<DistruptionImpactItem><Resource>Point of sale</Resource><OutageImpact>Lost orders</OutageImpact><AllowableOutage>4 hours</AllowableOutage></DistruptionImpactItem>";
+                plan.SelectSingleNode("DRP/RecoveryPriority").InnerXml = "<RecoveryPriorityItem><Priority>1</Priority><Resource>Customer comments site</Resource><Comments>Restore first</Comments></RecoveryPriorityItem>";
                 string filled = Replace(plan.InnerXml);
+                Assert.Contains("<w:t>Point of sale</w:t>", filled);
+                Assert.Contains("<w:t>Customer comments site</w:t>", filled);
                 Assert.Contains("<w:t>First &lt;draft&gt;</w:t>", filled);
                 Assert.Contains("<w:t>R&amp;D review</w:t>", filled);
                 Assert.True(filled.IndexOf("First &lt;draft&gt;") < filled.IndexOf("R&amp;D review"));

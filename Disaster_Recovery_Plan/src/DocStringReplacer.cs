@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml;
 
 namespace Disaster_Recovery_Plan
@@ -735,13 +736,10 @@ namespace Disaster_Recovery_Plan
 
             for (int di = 0; di < dis.Count; di++)
             {
-				// These placeholders are two-letter fragments, and each Replace scans the whole
-				// row markup. The markup must contain "rn", "oi" and "ao" only inside the intended
-				// w:t elements. Text substituted earlier is also scanned, so a Resource value
-				// containing "oi" or "ao" is rewritten by the later calls.
-				string replacement = disruptionImpactRow.Replace("rn", cleanstring(dis.Item(di).SelectSingleNode("Resource").InnerText));
-				replacement = replacement.Replace("oi", cleanstring(dis.Item(di).SelectSingleNode("OutageImpact").InnerText));
-				replacement = replacement.Replace("ao", cleanstring(dis.Item(di).SelectSingleNode("AllowableOutage").InnerText));
+				// These placeholders are two-letter fragments, so the row markup must contain "rn",
+				// "oi" and "ao" only inside the intended w:t elements. All three are replaced in one
+				// pass, so a Resource value containing "oi" or "ao" is not rewritten.
+				string replacement = Regex.Replace(disruptionImpactRow, "rn|oi|ao", m => cleanstring(dis.Item(di).SelectSingleNode(m.Value == "rn" ? "Resource" : m.Value == "oi" ? "OutageImpact" : "AllowableOutage").InnerText));
                 NewDIRow = NewDIRow.Append(replacement);
             }
 
@@ -770,12 +768,10 @@ namespace Disaster_Recovery_Plan
 
             for (int rp = 0; rp < rps.Count; rp++)
             {
-                string replacement = recourceRecoveryPriorityRow.Replace("@@@priority", cleanstring(rps.Item(rp).SelectSingleNode("Priority").InnerText));
-                // "resource" and "comments" are matched as plain words anywhere in the row. The
-                // Priority value inserted just before is scanned too, so one containing "resource"
-                // is altered.
-                replacement = replacement.Replace("resource", cleanstring(rps.Item(rp).SelectSingleNode("Resource").InnerText));
-                replacement = replacement.Replace("comments", cleanstring(rps.Item(rp).SelectSingleNode("Comments").InnerText));
+                // "resource" and "comments" are matched as plain words anywhere in the row. All three
+                // placeholders are replaced in one pass, so a Priority or Resource value containing
+                // "resource" or "comments" is not altered.
+                string replacement = Regex.Replace(recourceRecoveryPriorityRow, "@@@priority|resource|comments", m => cleanstring(rps.Item(rp).SelectSingleNode(m.Value == "@@@priority" ? "Priority" : m.Value == "resource" ? "Resource" : "Comments").InnerText));
                 RPSRow = RPSRow.Append(replacement);
             }
 
