@@ -909,15 +909,15 @@ namespace Disaster_Recovery_Plan
 
 
                 // The hardware placeholder row is the first row after this sentence. docPos is set
-                // to the row's pre-replacement end offset, so the software search begins at that
-                // offset in the updated template.
+                // to the end of the rows put in its place, where the software search begins in the
+                // updated template.
                 docPos = _template.IndexOf("following are the major hardware components of the ", docPos);
                 docPos = _template.IndexOf("<w:tr ", docPos + 1);
                 int endpos = _template.IndexOf("</w:tr>", docPos) + 7;
 
                 string wrkstr = _template.Substring(docPos, endpos - docPos);
                 string replacementText = MHWSBuilder.ToString();
-                docPos = endpos;
+                docPos += replacementText.Length;
                 _template = _template.Replace(wrkstr, replacementText);
             }
 
