@@ -125,6 +125,11 @@ namespace Tests
                 Assert.Equal("Chapter 5 of 6, Section 0 of 1, Page 1 of 3", Page(drp));
                 drp.Width += 100;
                 Assert.Equal(drp.Width - 42, Ui.Get<WebBrowser>(drp, "wb99_1").Width);
+                Ui.Click(drp, "btnNext");
+                Ui.Click(drp, "btnNext");
+                Assert.EndsWith("Page 3 of 3", Page(drp));
+                drp.Width += 100;
+                Assert.Equal(drp.Width - 42, Ui.Get<WebBrowser>(drp, "wb99_1").Width);
             }
         }
 

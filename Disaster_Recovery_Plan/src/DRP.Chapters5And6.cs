@@ -681,6 +681,7 @@ namespace Disaster_Recovery_Plan
                 case "4_3_1":
                 case "4_4_1":
                 case "5_0_1":
+                case "5_0_3":
                 case "1_0_1":
                 case "6_0_1":
                 case "7_0_1":
